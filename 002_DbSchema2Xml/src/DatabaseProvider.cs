@@ -1,0 +1,10 @@
+namespace DbSchema2Xml
+{
+	public enum DatabaseProvider
+	{
+		MSDAORA,
+		ODP,
+		SQLOLEDB,
+		JETOLEDB
+	}
+}

@@ -1,0 +1,11 @@
+namespace DbSchema2Xml.Objects
+{
+    public enum ParameterDirection
+    {
+        UNDEFINED = 0,
+        Input,
+        InputOutput,
+        Output,
+        ReturnValue
+    }
+}

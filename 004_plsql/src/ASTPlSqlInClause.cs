@@ -1,0 +1,19 @@
+/*
+ * Parse-tree node for a PL/SQL IN clause; it adds no fields and only dispatches itself to the
+ * visitor.
+ */
+namespace plsql {
+using System;
+using com.ms.vjsharp;
+    public class ASTPlSqlInClause : SimpleNode {
+        public ASTPlSqlInClause(int id) : base(id) {
+        }
+
+        public ASTPlSqlInClause(PLSQLParser p, int id) : base(p, id) {
+        }
+
+        public override Object jjtAccept(PLSQLParserVisitor visitor, Object data) {
+            return visitor.visit(this, data);
+        }
+    }
+}

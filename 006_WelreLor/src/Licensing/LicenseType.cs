@@ -1,0 +1,8 @@
+namespace WelreLor.Licensing
+{
+	public enum LicenseType
+	{
+		Trial = 0,
+		Release = 1,
+	}
+}

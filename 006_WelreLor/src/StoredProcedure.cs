@@ -1,0 +1,10 @@
+namespace WelreLor
+{
+	public class StoredProcedure : PlSqlRoutine
+	{
+		public StoredProcedure()
+		{
+			this.IsStatic = true;
+		}
+	}
+}
