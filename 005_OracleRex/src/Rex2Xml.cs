@@ -30,7 +30,7 @@ namespace OracleRex {
 					throw new SyntaxException(1, null);
 				}
 				int suportedVersion = System.Convert.ToInt32(args[2]);
-				command = args[3].ToLower();
+				command = args[3];
 				// A bare file name has no directory part, so the current directory's full path is
 				// used.
 				string directory = Path.GetDirectoryName(command);
@@ -41,7 +41,7 @@ namespace OracleRex {
 				// Only a leading '*' expands a pattern: "c:\in\*.rdf" handles every match in
 				// c:\in, while "a*.rdf" is taken as one literal name.
 				if (fileName[0] != '*') {
-					processCommand(directory + "\\" + fileName, rexRdFlag, reportsVersion, suportedVersion, args);
+					processCommand(Path.Combine(directory, fileName), rexRdFlag, reportsVersion, suportedVersion, args);
 				}
 				else {
 					foreach (var file in Directory.GetFiles(directory, fileName)) {
