@@ -117,7 +117,7 @@ namespace AppDataLayer.Data
                 selectionClause += " ORDER BY " + orderByClause;
 
             query = SelectStatement +selectionClause;
-            if (paginationSettings == null)
+            if (paginationSettings == null || !paginationSettings.HasPagination)
             {
                 dbAdapter_.SelectCommand.CommandText = SelectStatement + selectionClause;
             }
@@ -139,9 +139,9 @@ namespace AppDataLayer.Data
                     System.Data.IDbCommand rowsCountCommand = DbManager.DataBaseFactory.CreateDbCommand();
                     rowsCountCommand.CommandText = "select count(*) as total_count from (" + query + ")";
                     rowsCountCommand.CommandType = System.Data.CommandType.Text;
-                    rowsCountCommand.Connection.Open();
+                    if (rowsCountCommand.Connection.State != ConnectionState.Open) rowsCountCommand.Connection.Open();
                     totalRows = (decimal)rowsCountCommand.ExecuteScalar();
-                    DbManager.DbConnection.Close();
+                    if (DbManager.RequiresNewConnection) DbManager.DbConnection.Close();
                     DatabaseLogView.Trace("ROWSCOUNT QUERY", rowsCountCommand);
                     rowsCountCommand = null;
                 }

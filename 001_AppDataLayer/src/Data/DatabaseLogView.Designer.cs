@@ -383,7 +383,9 @@ namespace AppDataLayer.Data
 	    }
 
 	    private void RefreshBlocks()
-	    {}
+	    {
+	        blockComboBox_DropDown(this, EventArgs.Empty);
+	    }
 
 	    private void blockComboBox_SelectedIndexChanged(object sender, System.EventArgs e)
 	    {
@@ -408,7 +410,7 @@ namespace AppDataLayer.Data
 	    private void blockComboBox_DropDown(object sender, System.EventArgs e)
 	    {
 	        blockComboBox.Items.Clear();
-	        foreach(DataTable table in dataSet.Tables)
+	        if (dataSet != null) foreach(DataTable table in dataSet.Tables)
 	            blockComboBox.Items.Add(table);
 	    }
 

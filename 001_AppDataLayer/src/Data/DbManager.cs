@@ -12,13 +12,18 @@ namespace AppDataLayer.Data {
 	public class DbManager {
 
 		[ThreadStatic]
-		public static DBManagerProxy Proxy = new DirectDbManagerProxy();
+		private static DBManagerProxy proxy;
+		public static DBManagerProxy Proxy { get { return proxy ?? (proxy = new DirectDbManagerProxy()); } set { proxy = value; } }
 
 		public static string LastCommand = null;
 
 		public static void Init(DBManagerProxy impl) { Proxy = impl; }
 		
 		public static void Logon(string user, string password) {
+			DbConnection.Close();
+			CurrentTransaction = null;
+			DbConnection.ConnectionString = DataBaseFactory.GetConnectionString(Provider, Host, Database, user, password);
+			DbConnection.Open();
 		}
 
 		public static string User { get { return Proxy.DataBaseFactory.User; } }

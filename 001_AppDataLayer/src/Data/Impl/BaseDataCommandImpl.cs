@@ -25,7 +25,7 @@ namespace AppDataLayer.Data.Impl {
 			try {
 				CheckOpen();
 				command.CommandText = DbManager.DataBaseFactory.TransformQuery(command);
-				ret = command.ExecuteNonQuery();
+				rowCount = ret = command.ExecuteNonQuery();
 				if ( DbManager.RequiresNewConnection && connection != null )
 					{ connection.Close(); }
 			} catch (Exception ex) {

@@ -33,7 +33,6 @@ namespace AppDataLayer.Data.Impl {
 		private void GetData() {
 			if(dataReader == null) {
 				Open();
-				return;
 			}
 			if(firstTimeInGetData) {
 				firstTimeInGetData = false;
@@ -56,14 +55,14 @@ namespace AppDataLayer.Data.Impl {
 
 		public bool Fetch(out object arg0) {
 			GetData();
-			arg0 = dataReader.GetValue(0);
+			arg0 = hasData ? dataReader.GetValue(0) : null;
 			return hasData;
 		}
 
 		public bool Fetch(out object arg0, out object arg1) {
 			GetData();
-			arg0 = dataReader.GetValue(0);
-			arg1 = dataReader.GetValue(1);
+			arg0 = hasData ? dataReader.GetValue(0) : null;
+			arg1 = hasData ? dataReader.GetValue(1) : null;
 			return hasData;
 		}
 

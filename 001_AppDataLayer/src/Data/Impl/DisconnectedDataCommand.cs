@@ -5,7 +5,6 @@
  */
 using System;
 using System.Data.OracleClient;
-using AppDataLayer.Helpers;
 using System.Data;
 
 namespace AppDataLayer.Data.Impl

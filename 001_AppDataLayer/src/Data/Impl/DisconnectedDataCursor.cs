@@ -23,6 +23,7 @@ namespace AppDataLayer.Data.Impl
 
 		public void Open()
 		{
+			command.CommandText = dbFact.TransformQuery(command);
 			DatabaseLogView.Trace("EXEC", command);
 			numRows = 0;
 			currentRow = -1;

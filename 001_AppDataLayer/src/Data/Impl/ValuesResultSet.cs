@@ -3,8 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 
 
-using OracleTypes = global::OracleTypes;
-using ODP = Oracle.DataAccess.Client;
 
 namespace AppDataLayer.Data.Impl
 {

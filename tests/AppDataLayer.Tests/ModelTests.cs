@@ -1,0 +1,133 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using AppDataLayer.Data;
+using Xunit;
+
+namespace AppDataLayer.Tests
+{
+	public class ModelTests
+	{
+		static List<long> Ids(DataTable table)
+		{
+			return table.Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["ID"])).ToList();
+		}
+
+		[Fact]
+		public void J11_BlockLoadsEditsAndSaves()
+		{
+			Db.Open();
+			EmpBlock block = new EmpBlock();
+			block.LoadData();
+			Assert.Equal(new long[] { 1, 2, 3, 4, 5 }, Ids(block.ModelTable));
+			Assert.True(block.MoveToLast());
+			Assert.Equal("EMP5", block[block.Current].Row["NAME"]);
+
+			RowAdapter row = block.New();
+			row.Row["ID"] = 6;
+			row.Row["NAME"] = "NEW";
+			block.AddNew(row);
+			block[0].Row["NAME"] = "CHANGED";
+			block.DeleteAt(1);
+			block.SaveData();
+
+			Assert.Equal(1, Db.Count("id = 6 and name = 'NEW'"));
+			Assert.Equal(1, Db.Count("id = 1 and name = 'CHANGED'"));
+			Assert.Equal(0, Db.Count("id = 2"));
+		}
+
+		[Fact]
+		public void J12_BlockPagesThroughRows()
+		{
+			Db.Open();
+			EmpBlock block = new EmpBlock() { HasPagination = true, PageSize = 2 };
+			block.LoadData();
+			Assert.Equal(new long[] { 1, 2 }, Ids(block.ModelTable));
+			block.OnNextPage();
+			Assert.Equal(new long[] { 3, 4 }, Ids(block.ModelTable));
+			block.OnLastPage();
+			Assert.Equal(3, block.PageNumber);
+			Assert.Equal(new long[] { 5 }, Ids(block.ModelTable));
+			block.OnFirstPage();
+			Assert.Equal(new long[] { 1, 2 }, Ids(block.ModelTable));
+		}
+
+		[Theory]
+		[InlineData("ID", ">3", new long[] { 4, 5 })]
+		[InlineData("ID", "#BETWEEN 2 AND 3", new long[] { 2, 3 })]
+		[InlineData("ID", "#IN ('1','5')", new long[] { 1, 5 })]
+		[InlineData("NAME", "EMP%", new long[] { 1, 2, 3, 4, 5 })]
+		[InlineData("NAME", "EMP2", new long[] { 2 })]
+		[InlineData("NAME", "#NOT IN ('EMP1','EMP3')", new long[] { 2, 4, 5 })]
+		public void J13_QueryByExample(string key, string criteria, long[] expected)
+		{
+			Db.Open();
+			EmpBlock block = new EmpBlock();
+			SelectionCriteria query = new SelectionCriteria();
+			query.Add(key, criteria);
+			block.Query(query);
+			Assert.Equal(expected, Ids(block.ModelTable));
+		}
+
+		[Theory]
+		[InlineData("ID", ">3", "ID > '3'")]
+		[InlineData("ID", "#BETWEEN 2 AND 3", "ID  BETWEEN  2 AND 3")]
+		[InlineData("NAME", "O'Neil", "NAME = 'O''Neil'")]
+		[InlineData("NAME", "#IS NOT NULL", "NAME  IS  NOT NULL")]
+		public void J13_WhereConditionText(string key, string criteria, string expected)
+		{
+			Db.Open();
+			SelectionCriteria query = new SelectionCriteria();
+			query.Add(key, criteria);
+			Assert.Equal(expected, query.GetWhereCondition().Trim());
+		}
+
+		class EmpDbAdapter : BaseDbAdapter
+		{
+			private readonly DataTable table = new DataTable("EMP");
+			public override string SelectStatement { get { return "select id as ID, name as NAME from emp"; } }
+			public override string PaginationSelectStatement { get { return SelectStatement; } }
+			public override DataTable ModelTable { get { return table; } }
+			public override RowAdapter GetRowAdapter(DataRow row) { return new EmpRow(row); }
+			protected override void ConfigureDb()
+			{
+				dbAdapter_ = DbManager.DataBaseFactory.CreateDbDataAdapter();
+				dbAdapter_.SelectCommand = DbManager.DataBaseFactory.CreateDbCommand();
+				dbAdapter_.TableMappings.Add("Table", "EMP");
+			}
+		}
+
+		class EmpModel : BaseDataModel
+		{
+			private readonly DataTable table;
+			public EmpModel() : base(new DataSet())
+			{
+				table = dataSet.Tables.Add("EMP");
+				table.Columns.Add("ID", typeof(int));
+				table.Columns.Add("NAME", typeof(string));
+				dbAdapter = Adapter;
+				OrderByClause = "ID";
+			}
+			public readonly EmpDbAdapter Adapter = new EmpDbAdapter();
+			public override DataTable ModelTable { get { return table; } }
+			public override RowAdapter GetRowAdapter(DataRow row) { return new EmpRow(row); }
+		}
+
+		[Theory]
+		[InlineData(false, 2, new long[] { 2, 3, 4, 5 })]
+		[InlineData(true, 3, new long[] { 2, 3, 4 })]
+		public void J14_ModelLoadsAllRowsOrOnePage(bool paged, int pageSize, long[] expected)
+		{
+			Db.Open();
+			EmpModel model = new EmpModel() { HasPagination = paged, AskForTotalRows = paged, PageSize = pageSize };
+			model.LoadData("id > 1", null);
+			Assert.Equal(expected, Ids(model.ModelTable));
+			if (!paged) return;
+			model.WhereClause = "id > 1";
+			model.OnLastPage();
+			Assert.Equal(2, model.PageNumber);
+			Assert.Equal(new long[] { 5 }, Ids(model.ModelTable));
+		}
+	}
+}
