@@ -9,13 +9,13 @@ public class ASTParameter : SimpleNode
 
   public ASTParameter(int id) : base(id)
   {
-    bIn=true;
+    bIn=false;
     bOut=false;
   }
   
   public ASTParameter(PLSQLParser p, int id) : base (p,id)
   {
-    bIn=true;
+    bIn=false;
     bOut=false;
   }
 

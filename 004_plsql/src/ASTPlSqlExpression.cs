@@ -38,7 +38,7 @@ public class ASTPlSqlExpression : SimpleNode
     public override bool isLiteral() {
       if(jjtGetNumChildren()>1) return false;
       AbstractNode child=(AbstractNode)jjtGetChild(0);
-      return (child.getId()==77 && ((ASTPlSqlPrimaryExpression)child).a);
+      return (child.getId()==77 && ((ASTPlSqlPrimaryExpression)child).literal);
     }
 
     public override String getString() {

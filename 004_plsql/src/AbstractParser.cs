@@ -16,7 +16,7 @@ namespace plsql
 		private static System.String currentFile;
 		private static bool createNodes = true;
 		private static AbstractNode lastNode = null;
-		private static java.util.ArrayList pendingComments;
+		private static java.util.ArrayList pendingComments = new java.util.ArrayList();
 		private int numCommentLines = 0;
 		private bool calculateTokenOffset = false;
 		private int leftMargin = 0;

@@ -6,50 +6,50 @@ namespace plsql {
 
 		public void SQLUnaryExpression() {
 			switch ((e == -1 ? jj_ntk() : e)) {
-				case L_PAREN:
-				case COLON:
-				case QUESTION_MARK:
-				case REGION:
-				case FIRST:
-				case NULL:
-				case CASE:
-				case ROWID:
-				case LEAD:
-				case USER:
-				case SYSDATE:
-				case SQLCODE:
-				case MAX:
-				case MEDIAN:
-				case RANK:
-				case RAW:
-				case SQLERRM:
-				case CURRENT_DATE:
-				case LAST:
-				case OUTPUT:
-				case QUERY:
-				case CONNECT:
-				case DUMP:
-				case LAG:
-				case NUMBER_LITERAL:
-				case IDENTIFIER:
-				case STRING_LITERAL: {
+				case 5:
+				case 11:
+				case 12:
+				case 30:
+				case 32:
+				case 44:
+				case 46:
+				case 59:
+				case 64:
+				case 65:
+				case 80:
+				case 101:
+				case 110:
+				case 111:
+				case 113:
+				case 115:
+				case 126:
+				case 142:
+				case 143:
+				case 144:
+				case 146:
+				case 163:
+				case 182:
+				case 188:
+				case 197:
+				case 202:
+				case 206: {
 					SQLPrimaryExpression();
 					break;
 				}
-				case MINUS:
-				case PLUS: {
-					ASTSQLUnaryExpression jjtn000 = new ASTSQLUnaryExpression(this, JJTSQLUNARYEXPRESSION);
+				case 27:
+				case 26: {
+					ASTSQLUnaryExpression jjtn000 = new ASTSQLUnaryExpression(this, PLSQLParserTreeConstants.JJTSQLUNARYEXPRESSION);
 					bool jjtc000 = true;
 					jjtree.openNodeScope(jjtn000);
 					jjtreeOpenNodeScope(jjtn000);
 					try {
 						switch ((e == -1 ? jj_ntk() : e)) {
-							case PLUS: {
-								jj_consume_token(PLUS);
+							case 26: {
+								jj_consume_token(26);
 								break;
 							}
-							case MINUS: {
-								jj_consume_token(MINUS);
+							case 27: {
+								jj_consume_token(27);
 								break;
 							}
 							default: {
@@ -92,23 +92,23 @@ namespace plsql {
 		}
 
 		public void SQLPrimaryExpression() {
-			ASTSQLPrimaryExpression jjtn000 = new ASTSQLPrimaryExpression(this, JJTSQLPRIMARYEXPRESSION);
+			ASTSQLPrimaryExpression jjtn000 = new ASTSQLPrimaryExpression(this, PLSQLParserTreeConstants.JJTSQLPRIMARYEXPRESSION);
 			bool jjtc000 = true;
 			jjtree.openNodeScope(jjtn000);
 			jjtreeOpenNodeScope(jjtn000);
 			try {
 				switch ((e == -1 ? jj_ntk() : e)) {
-					case NULL: {
-						jj_consume_token(NULL);
+					case 44: {
+						jj_consume_token(44);
 						jjtree.closeNodeScope((Node)jjtn000, true);
 						jjtc000 = false;
 						jjtreeCloseNodeScope(jjtn000);
 						jjtn000.token = getToken(0).image;
-						jjtn000.d = true;
+						jjtn000.literal = true;
 						break;
 					}
-					case COLON:
-					case QUESTION_MARK: {
+					case 11:
+					case 12: {
 						Bind();
 						break;
 					}
@@ -120,58 +120,58 @@ namespace plsql {
 							OuterJoinExpression();
 						} else {
 							switch ((e == -1 ? jj_ntk() : e)) {
-								case REGION:
-								case FIRST:
-								case ROWID:
-								case LEAD:
-								case USER:
-								case SYSDATE:
-								case SQLCODE:
-								case MAX:
-								case MEDIAN:
-								case RANK:
-								case RAW:
-								case SQLERRM:
-								case CURRENT_DATE:
-								case LAST:
-								case OUTPUT:
-								case QUERY:
-								case CONNECT:
-								case DUMP:
-								case LAG:
-								case IDENTIFIER: {
+								case 30:
+								case 32:
+								case 59:
+								case 64:
+								case 65:
+								case 80:
+								case 101:
+								case 110:
+								case 111:
+								case 113:
+								case 115:
+								case 126:
+								case 142:
+								case 143:
+								case 144:
+								case 146:
+								case 163:
+								case 182:
+								case 188:
+								case 202: {
 									TableColumn();
 									break;
 								}
-								case NUMBER_LITERAL: {
-									jj_consume_token(NUMBER_LITERAL);
+								case 197: {
+									jj_consume_token(197);
 									jjtree.closeNodeScope((Node)jjtn000, true);
 									jjtc000 = false;
 									jjtreeCloseNodeScope(jjtn000);
 									jjtn000.token = getToken(0).image;
-									jjtn000.d = true;
+									jjtn000.literal = true;
 									break;
 								}
-								case STRING_LITERAL: {
-									jj_consume_token(STRING_LITERAL);
+								case 206: {
+									jj_consume_token(206);
 									jjtree.closeNodeScope((Node)jjtn000, true);
 									jjtc000 = false;
 									jjtreeCloseNodeScope(jjtn000);
 									jjtn000.token = getToken(0).image;
-									jjtn000.d = true;
+									jjtn000.literal = true;
 									break;
 								}
-								case L_PAREN: {
-									jj_consume_token(L_PAREN);
+								case 5: {
+									jj_consume_token(5);
 									ASTSQLExpression jjtn001 = SQLExpression();
-									jj_consume_token(R_PAREN);
+									jj_consume_token(6);
 									jjtree.closeNodeScope((Node)jjtn000, true);
 									jjtc000 = false;
 									jjtreeCloseNodeScope(jjtn000);
 									jjtn000.parentesis = true;
 									break;
 								}
-								case CASE: {
+								case 46: {
 									CaseExpression();
 									break;
 								}
@@ -210,27 +210,27 @@ namespace plsql {
 
 		public void SQLDotExpression() {
 			FunctionCall();
-			while ((e == -1 ? jj_ntk() : e) == DOT) {
-				jj_consume_token(DOT);
+			while ((e == -1 ? jj_ntk() : e) == 18) {
+				jj_consume_token(18);
 				IdentifierRw();
 			}
 			jj_la1[279] = jj_gen;
 		}
 
 		public void FunctionCall() {
-			ASTFunctionCall jjtn000 = new ASTFunctionCall(this, JJTFUNCTIONCALL);
+			ASTFunctionCall jjtn000 = new ASTFunctionCall(this, PLSQLParserTreeConstants.JJTFUNCTIONCALL);
 			bool jjtc000 = true;
 			jjtree.openNodeScope(jjtn000);
 			jjtreeOpenNodeScope(jjtn000);
 			try {
 				OracleObjectName();
 				switch ((e == -1 ? jj_ntk() : e)) {
-					case DOT: {
-						jj_consume_token(DOT);
+					case 18: {
+						jj_consume_token(18);
 						OracleObjectName();
 						switch ((e == -1 ? jj_ntk() : e)) {
-							case DOT: {
-								jj_consume_token(DOT);
+							case 18: {
+								jj_consume_token(18);
 								OracleObjectName();
 								break;
 							}
@@ -246,58 +246,58 @@ namespace plsql {
 						break;
 					}
 				}
-				jj_consume_token(L_PAREN);
+				jj_consume_token(5);
 				switch ((e == -1 ? jj_ntk() : e)) {
-					case L_PAREN:
-					case COLON:
-					case QUESTION_MARK:
-					case PLUS:
-					case MINUS:
-					case STAR:
-					case REGION:
-					case FIRST:
-					case NULL:
-					case CASE:
-					case ROWID:
-					case LEAD:
-					case USER:
-					case SYSDATE:
-					case SQLCODE:
-					case MAX:
-					case MEDIAN:
-					case RANK:
-					case RAW:
-					case SQLERRM:
-					case CURRENT_DATE:
-					case LAST:
-					case OUTPUT:
-					case QUERY:
-					case ALL:
-					case DISTINCT:
-					case UNIQUE:
-					case CONNECT:
-					case DUMP:
-					case LAG:
-					case NUMBER_LITERAL:
-					case IDENTIFIER:
-					case STRING_LITERAL: {
+					case 5:
+					case 11:
+					case 12:
+					case 26:
+					case 27:
+					case 28:
+					case 30:
+					case 32:
+					case 44:
+					case 46:
+					case 59:
+					case 64:
+					case 65:
+					case 80:
+					case 101:
+					case 110:
+					case 111:
+					case 113:
+					case 115:
+					case 126:
+					case 142:
+					case 143:
+					case 144:
+					case 146:
+					case 150:
+					case 160:
+					case 161:
+					case 163:
+					case 182:
+					case 188:
+					case 197:
+					case 202:
+					case 206: {
 						switch ((e == -1 ? jj_ntk() : e)) {
-							case DISTINCT:
-							case UNIQUE:
-							case ALL: {
+							case 160:
+							case 161:
+							case 150: {
 								switch ((e == -1 ? jj_ntk() : e)) {
-									case ALL: {
-										jj_consume_token(ALL);
+									case 150: {
+										jj_consume_token(150);
 										jjtn000.qualifier = "ALL";
 										break;
 									}
-									case DISTINCT: {
-										jj_consume_token(DISTINCT);
+									case 160: {
+										jj_consume_token(160);
 										jjtn000.qualifier = "DISTINCT";
 										break;
 									}
-									case UNIQUE: {
-										jj_consume_token(UNIQUE);
+									case 161: {
+										jj_consume_token(161);
 										jjtn000.qualifier = "UNIQUE";
 										break;
 									}
@@ -315,40 +315,40 @@ namespace plsql {
 							}
 						}
 						switch ((e == -1 ? jj_ntk() : e)) {
-							case L_PAREN:
-							case COLON:
-							case QUESTION_MARK:
-							case PLUS:
-							case MINUS:
-							case REGION:
-							case FIRST:
-							case NULL:
-							case CASE:
-							case ROWID:
-							case LEAD:
-							case USER:
-							case SYSDATE:
-							case SQLCODE:
-							case MAX:
-							case MEDIAN:
-							case RANK:
-							case RAW:
-							case SQLERRM:
-							case CURRENT_DATE:
-							case LAST:
-							case OUTPUT:
-							case QUERY:
-							case CONNECT:
-							case DUMP:
-							case LAG:
-							case NUMBER_LITERAL:
-							case IDENTIFIER:
-							case STRING_LITERAL: {
+							case 5:
+							case 11:
+							case 12:
+							case 26:
+							case 27:
+							case 30:
+							case 32:
+							case 44:
+							case 46:
+							case 59:
+							case 64:
+							case 65:
+							case 80:
+							case 101:
+							case 110:
+							case 111:
+							case 113:
+							case 115:
+							case 126:
+							case 142:
+							case 143:
+							case 144:
+							case 146:
+							case 163:
+							case 182:
+							case 188:
+							case 197:
+							case 202:
+							case 206: {
 								SQLArguments();
 								break;
 							}
-							case STAR: {
-								jj_consume_token(STAR);
+							case 28: {
+								jj_consume_token(28);
 								jjtn000.wildcard = true;
 								break;
 							}
@@ -365,7 +365,7 @@ namespace plsql {
 						break;
 					}
 				}
-				jj_consume_token(R_PAREN);
+				jj_consume_token(6);
 			} catch (System.Exception ex) {
 				Throwable jjte000 = com.ms.vjsharp.lang.ThrowableWrapper.wrapThrowable(ex);
 				if (jjtc000) {
@@ -394,15 +394,15 @@ namespace plsql {
 		}
 
 		public void OuterJoinExpression() {
-			ASTOuterJoinExpression jjtn000 = new ASTOuterJoinExpression(this, JJTOUTERJOINEXPRESSION);
+			ASTOuterJoinExpression jjtn000 = new ASTOuterJoinExpression(this, PLSQLParserTreeConstants.JJTOUTERJOINEXPRESSION);
 			bool jjtc000 = true;
 			jjtree.openNodeScope(jjtn000);
 			jjtreeOpenNodeScope(jjtn000);
 			try {
 				TableColumn();
-				jj_consume_token(L_PAREN);
-				jj_consume_token(PLUS);
-				jj_consume_token(R_PAREN);
+				jj_consume_token(5);
+				jj_consume_token(26);
+				jj_consume_token(6);
 			} catch (System.Exception ex) {
 				Throwable jjte000 = com.ms.vjsharp.lang.ThrowableWrapper.wrapThrowable(ex);
 				if (jjtc000) {
@@ -427,7 +427,7 @@ namespace plsql {
 		}
 
 		public void SubQuery() {
-			ASTSubQuery jjtn000 = new ASTSubQuery(this, JJTSUBQUERY);
+			ASTSubQuery jjtn000 = new ASTSubQuery(this, PLSQLParserTreeConstants.JJTSUBQUERY);
 			bool jjtc000 = true;
 			jjtree.openNodeScope(jjtn000);
 			jjtreeOpenNodeScope(jjtn000);
@@ -461,19 +461,19 @@ namespace plsql {
 		}
 
 		public string NamedIdentifier(string tag) {
-			ASTIdentifier jjtn000 = new ASTIdentifier(this, JJTIDENTIFIER);
+			ASTIdentifier jjtn000 = new ASTIdentifier(this, PLSQLParserTreeConstants.JJTIDENTIFIER);
 			bool jjtc000 = true;
 			jjtree.openNodeScope(jjtn000);
 			jjtreeOpenNodeScope(jjtn000);
 			try {
 				Token t;
 				switch ((e == -1 ? jj_ntk() : e)) {
-					case IDENTIFIER: {
-						t = jj_consume_token(IDENTIFIER);
+					case 202: {
+						t = jj_consume_token(202);
 						break;
 					}
-					case QUOTED_IDENTIFIER: {
-						t = jj_consume_token(QUOTED_IDENTIFIER);
+					case 207: {
+						t = jj_consume_token(207);
 						jjtn000.token = t.image;
 						jjtn000.addProperty("quoted", "true");
 						break;
@@ -499,7 +499,7 @@ namespace plsql {
 		}
 
 		public string IdentifierExLeft() {
-			ASTIdentifier jjtn000 = new ASTIdentifier(this, JJTIDENTIFIER);
+			ASTIdentifier jjtn000 = new ASTIdentifier(this, PLSQLParserTreeConstants.JJTIDENTIFIER);
 			bool jjtc000 = true;
 			jjtree.openNodeScope(jjtn000);
 			jjtreeOpenNodeScope(jjtn000);
@@ -507,30 +507,30 @@ namespace plsql {
 				Token t;
 				string i;
 				switch ((e == -1 ? jj_ntk() : e)) {
-					case REGION:
-					case FIRST:
-					case LEAD:
-					case MAX:
-					case MEDIAN:
-					case RANK:
-					case RAW:
-					case LAST:
-					case OUTPUT:
-					case QUERY:
-					case CONNECT:
-					case DUMP:
-					case LAG:
-					case IDENTIFIER: {
+					case 30:
+					case 32:
+					case 64:
+					case 110:
+					case 111:
+					case 113:
+					case 115:
+					case 143:
+					case 144:
+					case 146:
+					case 163:
+					case 182:
+					case 188:
+					case 202: {
 						i = IdentifierEx();
 						jjtn000.token = i;
 						break;
 					}
-					case ROWID:
-					case USER:
-					case SYSDATE:
-					case SQLCODE:
-					case SQLERRM:
-					case CURRENT_DATE: {
+					case 59:
+					case 65:
+					case 80:
+					case 101:
+					case 126:
+					case 142: {
 						t = jj_consume_token((e == -1 ? jj_ntk() : e));
 						jjtn000.token = t.image;
 						break;
@@ -569,67 +569,67 @@ namespace plsql {
 		}
 
 		public string IdentifierEx() {
-			ASTIdentifier jjtn000 = new ASTIdentifier(this, JJTIDENTIFIER);
+			ASTIdentifier jjtn000 = new ASTIdentifier(this, PLSQLParserTreeConstants.JJTIDENTIFIER);
 			bool jjtc000 = true;
 			jjtree.openNodeScope(jjtn000);
 			jjtreeOpenNodeScope(jjtn000);
 			try {
 				Token t;
 				switch ((e == -1 ? jj_ntk() : e)) {
-					case IDENTIFIER: {
-						t = jj_consume_token(IDENTIFIER);
+					case 202: {
+						t = jj_consume_token(202);
 						break;
 					}
-					case RANK: {
-						t = jj_consume_token(RANK);
+					case 113: {
+						t = jj_consume_token(113);
 						break;
 					}
-					case FIRST: {
-						t = jj_consume_token(FIRST);
+					case 32: {
+						t = jj_consume_token(32);
 						break;
 					}
-					case CONNECT: {
-						t = jj_consume_token(CONNECT);
+					case 163: {
+						t = jj_consume_token(163);
 						break;
 					}
-					case DUMP: {
-						t = jj_consume_token(DUMP);
+					case 182: {
+						t = jj_consume_token(182);
 						break;
 					}
-					case REGION: {
-						t = jj_consume_token(REGION);
+					case 30: {
+						t = jj_consume_token(30);
 						break;
 					}
-					case RAW: {
-						t = jj_consume_token(RAW);
+					case 115: {
+						t = jj_consume_token(115);
 						break;
 					}
-					case MAX: {
-						t = jj_consume_token(MAX);
+					case 110: {
+						t = jj_consume_token(110);
 						break;
 					}
-					case MEDIAN: {
-						t = jj_consume_token(MEDIAN);
+					case 111: {
+						t = jj_consume_token(111);
 						break;
 					}
-					case LAG: {
-						t = jj_consume_token(LAG);
+					case 188: {
+						t = jj_consume_token(188);
 						break;
 					}
-					case OUTPUT: {
-						t = jj_consume_token(OUTPUT);
+					case 144: {
+						t = jj_consume_token(144);
 						break;
 					}
-					case QUERY: {
-						t = jj_consume_token(QUERY);
+					case 146: {
+						t = jj_consume_token(146);
 						break;
 					}
-					case LAST: {
-						t = jj_consume_token(LAST);
+					case 143: {
+						t = jj_consume_token(143);
 						break;
 					}
-					case LEAD: {
-						t = jj_consume_token(LEAD);
+					case 64: {
+						t = jj_consume_token(64);
 						break;
 					}
 					default: {
@@ -652,7 +652,7 @@ namespace plsql {
 		}
 
 		public string IdentifierRw() {
-			ASTIdentifier jjtn000 = new ASTIdentifier(this, JJTIDENTIFIER);
+			ASTIdentifier jjtn000 = new ASTIdentifier(this, PLSQLParserTreeConstants.JJTIDENTIFIER);
 			bool jjtc000 = true;
 			jjtree.openNodeScope(jjtn000);
 			jjtreeOpenNodeScope(jjtn000);
@@ -660,157 +660,157 @@ namespace plsql {
 				Token t;
 				string r;
 				switch ((e == -1 ? jj_ntk() : e)) {
-					case IDENTIFIER: {
-						t = jj_consume_token(IDENTIFIER);
+					case 202: {
+						t = jj_consume_token(202);
 						jjtn000.token = t.image;
 						break;
 					}
-					case QUOTED_IDENTIFIER: {
-						t = jj_consume_token(QUOTED_IDENTIFIER);
+					case 207: {
+						t = jj_consume_token(207);
 						jjtn000.token = t.image;
 						jjtn000.addProperty("quoted", "true");
 						break;
 					}
-					case REGION:
-					case ACCESS:
-					case FIRST:
-					case ADD:
-					case ADD_DATE:
-					case ADD_MONTHS:
-					case AGENT:
-					case AFTER:
-					case ALTER:
-					case ARRAY:
-					case ARRAYLEN:
-					case AS:
-					case ASC:
-					case AUDIT:
-					case NULL:
-					case ANALYZE:
-					case AVG:
-					case BEGIN:
-					case BETWEEN:
-					case BFILENAME:
-					case BIN_TO_NUM:
-					case BITAND:
-					case BODY:
-					case BY:
-					case CAST:
-					case CHARTOROWID:
-					case CHECK:
-					case ROWID:
-					case CHR:
-					case CLUSTER:
-					case COALESCE:
-					case COBOL:
-					case LEAD:
-					case USER:
-					case COLUMN:
-					case COLLECT:
-					case COMMENT:
-					case COMPILE:
-					case CONCAT:
-					case CONVERT:
-					case CONSTANT:
-					case CORR:
-					case COUNT:
-					case COVAR_POP:
-					case CONSTRAINT:
-					case CONSTRAINTS:
-					case CREATE:
-					case SYSDATE:
-					case CURRENT_TIMESTAMP:
-					case CURSOR:
-					case DATABASE:
-					case DATE:
-					case DBTIMEZONE:
-					case DECODE:
-					case DECLARE:
-					case DEFAULT:
-					case DELETE:
-					case DEFERRED:
-					case DELETING:
-					case DENSE_RANK:
-					case DESC:
-					case DROP:
-					case DYNAMIC:
-					case ELSE:
-					case SQLCODE:
-					case END:
-					case ELSIF:
-					case EMPTY_BLOB:
-					case EMPTY_CLOB:
-					case ESCAPE:
-					case EXISTS:
-					case EXIT:
-					case EXTRACT:
-					case MAX:
-					case MEDIAN:
-					case EXTENDS:
-					case RANK:
-					case FIRST_VALUE:
-					case RAW:
-					case FORTRAN:
-					case FORCE:
-					case FROM:
-					case FROM_TZ:
-					case FUNCTION:
-					case FULL:
-					case GO:
-					case GOTO:
-					case GRANT:
-					case GREATEST:
-					case SQLERRM:
-					case GROUP:
-					case GROUPING:
-					case HAVING:
-					case HEXTORAW:
-					case IN:
-					case INSERT:
-					case INSERTING:
-					case INIT_PARAMETERS:
-					case INITCAP:
-					case INSTR:
-					case CURRENT_DATE:
-					case LAST:
-					case OUTPUT:
-					case INITIAL:
-					case QUERY:
-					case INSTEAD:
-					case ALL:
-					case INTO:
-					case IS:
-					case IMAGE:
-					case IMMEDIATE:
-					case INDEX:
-					case INDICATOR:
-					case INNER:
-					case DISTINCT:
-					case UNIQUE:
-					case INDEXTYPE:
-					case CONNECT:
-					case INTERVAL:
-					case INT:
-					case JAVA:
-					case JOIN:
-					case LANGUAGE:
-					case LAST_DAY:
-					case LAST_VALUE:
-					case LATERAL:
-					case LEAST:
-					case LENGTH:
-					case LENGTH2:
-					case LENGTH4:
-					case LENGTHB:
-					case LENGTHC:
-					case LNNVL:
-					case LAG:
-					case LOCALTIMESTAMP:
-					case LOCK:
-					case LOOP:
-					case LOWER:
-					case LPAD:
-					case MATCHED: {
+					case 30:
+					case 31:
+					case 32:
+					case 33:
+					case 34:
+					case 35:
+					case 36:
+					case 37:
+					case 38:
+					case 39:
+					case 40:
+					case 41:
+					case 42:
+					case 43:
+					case 44:
+					case 45:
+					case 47:
+					case 48:
+					case 49:
+					case 50:
+					case 51:
+					case 52:
+					case 53:
+					case 54:
+					case 55:
+					case 56:
+					case 57:
+					case 59:
+					case 60:
+					case 61:
+					case 62:
+					case 63:
+					case 64:
+					case 65:
+					case 66:
+					case 67:
+					case 68:
+					case 69:
+					case 70:
+					case 71:
+					case 72:
+					case 73:
+					case 74:
+					case 75:
+					case 77:
+					case 78:
+					case 79:
+					case 80:
+					case 81:
+					case 82:
+					case 83:
+					case 84:
+					case 85:
+					case 86:
+					case 87:
+					case 90:
+					case 91:
+					case 93:
+					case 94:
+					case 96:
+					case 97:
+					case 98:
+					case 99:
+					case 100:
+					case 101:
+					case 102:
+					case 103:
+					case 104:
+					case 105:
+					case 106:
+					case 107:
+					case 108:
+					case 109:
+					case 110:
+					case 111:
+					case 112:
+					case 113:
+					case 114:
+					case 115:
+					case 116:
+					case 117:
+					case 118:
+					case 119:
+					case 120:
+					case 121:
+					case 122:
+					case 123:
+					case 124:
+					case 125:
+					case 126:
+					case 127:
+					case 129:
+					case 130:
+					case 131:
+					case 132:
+					case 134:
+					case 135:
+					case 136:
+					case 137:
+					case 138:
+					case 142:
+					case 143:
+					case 144:
+					case 145:
+					case 146:
+					case 148:
+					case 150:
+					case 151:
+					case 152:
+					case 154:
+					case 155:
+					case 156:
+					case 157:
+					case 159:
+					case 160:
+					case 161:
+					case 162:
+					case 163:
+					case 166:
+					case 167:
+					case 168:
+					case 169:
+					case 172:
+					case 173:
+					case 174:
+					case 175:
+					case 177:
+					case 180:
+					case 181:
+					case 183:
+					case 185:
+					case 186:
+					case 187:
+					case 188:
+					case 189:
+					case 191:
+					case 192:
+					case 193:
+					case 194:
+					case 195: {
 						r = ReservedWord();
 						jjtn000.token = r;
 						break;

@@ -252,6 +252,45 @@ namespace plsql {
 	/// The array is indexed by token kind, so tokenImage[K_FOR] is the display text for kind 79.
 	/// Its entries must stay aligned with the numbers above.
 	/// </summary>
-	static readonly string[] tokenImage;
+	static readonly string[] tokenImage = {
+		"<EOF>", "\" \"", "\"\\t\"", "\"\\n\"", "\"\\r\"", "\"(\"",
+		"\")\"", "\"{\"", "\"}\"", "\"[\"", "\"]\"", "\":\"",
+		"\"&\"", "\";\"", "\",\"", "\"#\"", "\"@\"", "\".*\"",
+		"\".\"", "\"=\"", "<NOT_EQUAL>", "\">\"", "\">=\"", "\"<\"",
+		"\"<=\"", "\"||\"", "\"+\"", "\"-\"", "\"*\"", "\"/\"",
+		"\"mod\"", "\"select\"", "\"delete\"", "\"update\"", "\"insert\"", "\"lock\"",
+		"\"and\"", "\"or\"", "\"not\"", "\"between\"", "\"in\"", "\"like\"",
+		"\"is\"", "\"as\"", "\"null\"", "\"by\"", "\"case\"", "\"then\"",
+		"\"when\"", "\"else\"", "\"end\"", "\"return\"", "\"authid\"", "\"begin\"",
+		"\"binary_integer\"", "\"body\"", "\"boolean\"", "\"char\"", "\"character\"", "\"close\"",
+		"\"comment\"", "\"commit\"", "\"constant\"", "\"create\"", "\"current_user\"", "\"cursor\"",
+		"\"date\"", "\"decimal\"", "\"declare\"", "\"default\"", "\"definer\"", "\"do\"",
+		"\"elsif\"", "\"exception\"", "\"exception_init\"", "\"exit\"", "\"false\"", "\"fetch\"",
+		"\"float\"", "\"for\"", "\"function\"", "\"goto\"", "\"if\"", "\"index\"",
+		"\"indexed\"", "\"int\"", "\"integer\"", "\"pls_integer\"", "\"into\"", "\"using\"",
+		"\"level\"", "\"loop\"", "\"long\"", "\"natural\"", "\"nchar\"", "\"nocopy\"",
+		"\"number\"", "\"numeric\"", "\"nvarchar2\"", "\"of\"", "\"only\"", "\"open\"",
+		"\"others\"", "\"out\"", "\"package\"", "\"positive\"", "\"pragma\"", "\"procedure\"",
+		"\"raise\"", "\"read\"", "\"real\"", "\"record\"", "\"ref\"", "\"replace\"",
+		"\"reverse\"", "\"rollback\"", "\"savepoint\"", "\"segment\"", "\"serially_reusable\"", "\"autonomous_transaction\"",
+		"\"set\"", "\"smallint\"", "\"sql\"", "\"subtype\"", "\"table\"", "\"to\"",
+		"\"type\"", "\"transaction\"", "\"true\"", "\"use\"", "\"varchar2\"", "\"varchar\"",
+		"\"raw\"", "\"array\"", "\"varray\"", "\"varying array\"", "\"while\"", "\"work\"",
+		"\"write\"", "\"on\"", "\"off\"", "\"define\"", "\"execute\"", "\"immediate\"",
+		"\"force\"", "\"view\"", "\"item\"", "\"rowtype\"", "\"byte\"", "\"double precision\"",
+		"\"all\"", "\"any\"", "\"asc\"", "\"binary_integer\"", "\"connect\"", "\"create\"",
+		"\"current\"", "\"current_user\"", "\"default\"", "\"desc\"", "\"distinct\"", "\"unique\"",
+		"\"exclusive\"", "\"exists\"", "\"false\"", "\"for\"", "\"from\"", "\"function\"",
+		"\"group\"", "\"having\"", "\"index\"", "\"indexed\"", "\"intersect\"", "\"into\"",
+		"\"minus\"", "\"mode\"", "\"nocycle\"", "\"nowait\"", "\"only\"", "\"of\"",
+		"\"order\"", "\"prior\"", "\"reverse\"", "\"row\"", "\"serially_reusable\"", "\"set\"",
+		"\"share\"", "\"start\"", "\"table\"", "\"to\"", "\"true\"", "\"union\"",
+		"\"values\"", "\"where\"", "\"with\"", "\"escape\"", "\"returning\"", "<S_NUMBER>",
+		"<FLOAT>", "<INTEGER>", "<LINE_COMMENT>", "<MULTI_LINE_COMMENT>", "<S_IDENTIFIER>", "<LETTER>",
+		"<DIGIT>", "<SPECIAL_CHARS>", "<S_CHAR_LITERAL>", "<S_QUOTED_IDENTIFIER>", "\".attach library\"", "<TEXT>",
+		"\":=\"", "\"%\"", "\"<<\"", "\">>\"", "\"..\"", "\"**\"",
+		"\"%found\"", "\"%notfound\"", "\"%isopen\"", "\"%rowcount\"", "\"% found\"", "\"% notfound\"",
+		"\"% isopen\"", "\"% rowcount\"", "\"=>\"",
+	};
 	};
 }

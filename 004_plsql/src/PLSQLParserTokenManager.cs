@@ -105,43 +105,64 @@ namespace plsql
 	/// </summary>
 	public static readonly string[] jjstrLiteralImages = {
 		"", null, null, null, null, "\x0028", "\x0029", "\x007b", 
-		"\x007d", "\x005b", "\x005d", "\x003a", "\x003b", "\x002c", "\x0026", 
-		"\x0023", "\x0040", "\x007c", "\x002b", "\x002d", "\x002f", "\x005c", 
-		"\x003d", "\x003c", "\x003e", "\x0025", null, null, null, null, "\x002a", 
-		"\x0074\x0079\x0070\x0065\x002e", "\x007c\x007c", "\x003d\x003e", "\x002b\x003d", "\x002d\x003d", 
-		"\x002f\x003d", "\x002a\x003d", "\x003c\x003c", "\x003e\x003e", "\x0021\x003d", 
-		"\x003c\x003d", "\x003e\x003d", "\x002e\x002e", "\x002a\x002a", "\x003f\x002a\x0028", 
-		"\x002a\x002a\x003d", "\x002d\x002d", "\x002f\x002f", "\x0040\x002e", "\x0073\x0065\x0072\x0076\x0065\x0072\x006f\x0075\x0074\x0070\x0075\x0074", 
-		"\x0061\x0075\x0074\x006f\x006e\x006f\x006d\x006f\x0075\x0073", "\x0072\x0065\x0076\x0065\x0072\x0073\x0065", 
-		"\x0070\x0072\x0061\x0067\x006d\x0061", null, "\x0072\x0065\x0066\x0065\x0072\x0065\x006e\x0063\x0065", 
-		"\x0072\x0065\x0070\x0065\x0061\x0074\x0061\x0062\x006c\x0065", "\x006f\x0076\x0065\x0072\x006c\x006f\x0061\x0064\x0069\x006e\x0067", 
-		"\x0072\x006f\x0077\x0074\x0079\x0070\x0065", "\x0073\x0075\x0062\x0074\x0079\x0070\x0065", "\x0045\x004e\x0075\x006d\x0065\x0072\x0065\x0064", 
-		"\x0065\x006e\x0075\x006d", "\x0061\x0073\x0073\x006f\x0063\x0069\x0061\x0074\x0069\x0076\x0065\x0020\x0061\x0072\x0072\x0061\x0079", 
-		"\x0061\x0073\x0073\x006f\x0063\x0069\x0061\x0074\x0069\x0076\x0065", "\x0063\x006f\x006e\x0064\x0069\x0074\x0069\x006f\x006e", "\x0063\x006f\x006c\x0073", 
-		"\x0073\x0075\x0070\x0065\x0072\x0074\x0079\x0070\x0065", "\x0065\x0078\x0074\x0065\x006e\x0064\x0073", "\x0074\x0079\x0070\x0065\x0020\x0069\x0073\x0020\x0072\x0065\x0063\x006f\x0072\x0064", 
-		"\x0065\x0078\x0074", "\x003a\x003a", "\x0074\x0061\x0062\x006c\x0065", "\x0073\x0075\x0062\x006d\x0075\x006c\x0074\x0069\x006c\x0065\x0076\x0065\x006c", 
-		"\x0069\x0074\x0065\x006d", null, 
+		"\x007d", "\x005b", "\x005d", "\x003a", "\x0026", "\x003b", "\x002c", "\x0023", 
+		"\x0040", "\x002e\x002a", "\x002e", "\x003d", null, "\x003e", "\x003e\x003d", "\x003c", 
+		"\x003c\x003d", "\x007c\x007c", "\x002b", "\x002d", "\x002a", "\x002f", null, null, 
+		null, null, null, null, null, null, null, null, 
+		null, null, null, null, null, null, null, null, 
+		null, null, null, null, null, null, null, null, 
+		null, null, null, null, null, null, null, null, 
+		null, null, null, null, null, null, null, null, 
+		null, null, null, null, null, null, null, null, 
+		null, null, null, null, null, null, null, null, 
+		null, null, null, null, null, null, null, null, 
+		null, null, null, null, null, null, null, null, 
+		null, null, null, null, null, null, null, null, 
+		null, null, null, null, null, null, null, null, 
+		null, null, null, null, null, null, null, null, 
+		null, null, null, null, null, null, null, null, 
+		null, null, null, null, null, null, null, null, 
+		null, null, null, null, null, null, null, null, 
+		null, null, null, null, null, null, null, null, 
+		null, null, null, null, null, null, null, null, 
+		null, null, null, null, null, null, null, null, 
+		null, null, null, null, null, null, null, null, 
+		null, null, null, null, null, null, null, null, 
+		null, null, null, null, null, null, null, null, 
+		null, null, null, null, null, null, null, null, 
+		null, null, "\x003a\x003d", "\x0025", "\x003c\x003c", "\x003e\x003e", "\x002e\x002e", "\x002a\x002a", 
+		null, null, null, null, null, null, null, null, 
+		"\x003d\x003e", 
 	};
 	/// <summary>
-	/// Names of the lexical states, by index. SwitchTo accepts only the indexes 0 to 2, one per
-	/// entry, and the constructors start in state 2.
+	/// Names of the lexical states, by index, as in PLSQLParserConstants. SwitchTo accepts only the
+	/// indexes 0 to 2, one per entry, and the constructors start in state 2.
 	/// </summary>
 	public static readonly string[] lexStateNames = {
-		"DEFAULT", "IN_FUNCTION_BODY", "L", 
+		"PLL9", "LEX_SQL", "DEFAULT", 
 	};
 	/// <summary>
-	/// One entry per token kind, each either -1 or a state index from 0 to 2. Counting from zero,
-	/// entry 10 holds 2, entry 26 holds 1 and entry 27 holds 0; every other entry is -1.
+	/// One entry per token kind, each either -1 (stay) or the state entered after that kind: kinds
+	/// 31 to 35 (SELECT, DELETE, UPDATE, INSERT, LOCK) enter LEX_SQL (1), 13 (";") returns to
+	/// DEFAULT (2), 208 (".attach library") enters PLL9 (0) and 209 (TEXT) returns to DEFAULT.
 	/// </summary>
 	public static readonly int[] jjnewLexState = {
-		-1, -1, -1, -1, -1, -1, -1, -1, 
-		-1, -1, 2, -1, -1, -1, -1, -1, -1, -1, -1, -1, 
-		-1, -1, -1, -1, -1, -1, 1, 0, -1, -1, -1, -1, 
-		-1, -1, 
+		-1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, 2, -1, -1, -1, -1, -1, -1, 
+		-1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, 1, 1, 1, 1, 1, -1, -1, -1, -1, 
+		-1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, 
+		-1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, 
+		-1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, 
+		-1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, 
+		-1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, 
+		-1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, 
+		-1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, 
+		-1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, 
+		-1, -1, -1, -1, -1, -1, -1, -1, 0, 2, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, 
+		-1, -1, -1, -1, -1, 
 	};
-		public static readonly long[] jjtoToken ={0x3f9c03f75ffff01L};
-		public static readonly long[] jjtoSkip ={0x3feL};
-		public static readonly long[] jjtoSpecial ={0x3800L};
+		public static readonly long[] jjtoToken ={unchecked((long)0xffffffffffffffe1L), unchecked((long)0xffffffffffffffffL), unchecked((long)0xffffffffffffffffL), 0x1ffffc43fL};
+		public static readonly long[] jjtoSkip ={0x1eL, 0x0L, 0x0L, 0x0L};
+		public static readonly long[] jjtoSpecial ={0x0L, 0x0L, 0x0L, 0x300L};
 	
 	/// <summary>
 	/// Source of characters for every matcher. Each readChar call in this class catches
@@ -150,13 +171,13 @@ namespace plsql
 	/// </summary>
 	public SimpleCharStream input_stream;
 	/// <summary>
-	/// One stamp per state slot, 56 in all. jjCheckNAdd writes the current jjround here so that the
+	/// One stamp per state slot, 58 in all (states 0 to 57). jjCheckNAdd writes the current jjround here so that the
 	/// same state is not queued twice within one round.
 	/// </summary>
 	private readonly int[] jjrounds;
 	/// <summary>
 	/// Queue of states, filled at index jjnewStateCnt by jjCheckNAdd and the jjAddStates helpers.
-	/// Its 112 entries are twice the 56 slots of jjrounds.
+	/// Its 116 entries are twice the 58 slots of jjrounds.
 	/// </summary>
 	private readonly int[] jjstateSet;
 	/// <summary>
@@ -3969,8 +3990,8 @@ namespace plsql
 	{
 		// Debug output defaults to the standard output stream.
 		debugStream = java.lang.System.@out;
-		jjrounds = new int[56];
-		jjstateSet = new int[112];
+		jjrounds = new int[58];
+		jjstateSet = new int[116];
 		jjimage = new JavaLangStringBuffer();
 		// image starts out as the same buffer as jjimage, so TokenLexicalActions appends into
 		// jjimage.
@@ -4006,8 +4027,8 @@ namespace plsql
 	{
 		int i;
 		jjround = unchecked((int)0x80000001);
-		// i counts down from 55 to 0, one pass per slot of jjrounds.
-		for (i = 56; i-- > 0; )
+		// i counts down from 57 to 0, one pass per slot of jjrounds.
+		for (i = 58; i-- > 0; )
 			jjrounds[i] = System.Int32.MinValue;
 	}
 	/// <summary>
@@ -4147,6 +4168,422 @@ namespace plsql
 			jjCheckNAdd(jjnextStates[start]);
 		}
 		while (start++ != end);
+	}
+	/// <summary>
+	/// Returns the next token of kind other than SKIP or SPECIAL. Whitespace (kinds 1 to 4) is
+	/// dropped; comments (kinds 200 and 201) are chained to the returned token through
+	/// specialToken. After each match the lexical state moves as jjnewLexState says: into LEX_SQL on
+	/// SELECT, DELETE, UPDATE, INSERT and LOCK, back to DEFAULT on ";", into PLL9 after
+	/// ".attach library" for the one TEXT token, then back to DEFAULT.
+	/// </summary>
+	public virtual Token getNextToken()
+	{
+		Token specialToken = null;
+		Token matchedToken;
+		int curPos = 0;
+		for (;;)
+		{
+			try
+			{
+				curChar = input_stream.BeginToken();
+			}
+			catch (java.io.IOException)
+			{
+				jjmatchedKind = 0;
+				matchedToken = jjFillToken();
+				matchedToken.specialToken = specialToken;
+				return matchedToken;
+			}
+			image = jjimage;
+			image.setLength(0);
+			jjimageLen = 0;
+			jjmatchedKind = 0x7fffffff;
+			jjmatchedPos = 0;
+			switch (curLexState)
+			{
+				case 0:
+					curPos = jjMoveStringLiteralDfa0_0();
+					break;
+				case 1:
+					curPos = jjMoveStringLiteralDfa0_1();
+					break;
+				case 2:
+					curPos = jjMoveStringLiteralDfa0_2();
+					break;
+			}
+			if (jjmatchedKind != 0x7fffffff)
+			{
+				// Characters read past the end of the match are given back to the stream.
+				if (jjmatchedPos + 1 < curPos)
+					input_stream.backup(curPos - jjmatchedPos - 1);
+				if ((jjtoToken[jjmatchedKind >> 6] & (1L << (jjmatchedKind & 63))) != 0L)
+				{
+					matchedToken = jjFillToken();
+					matchedToken.specialToken = specialToken;
+					TokenLexicalActions(matchedToken);
+					if (jjnewLexState[jjmatchedKind] != -1)
+						curLexState = jjnewLexState[jjmatchedKind];
+					return matchedToken;
+				}
+				if ((jjtoSpecial[jjmatchedKind >> 6] & (1L << (jjmatchedKind & 63))) != 0L)
+				{
+					matchedToken = jjFillToken();
+					if (specialToken == null)
+						specialToken = matchedToken;
+					else
+					{
+						matchedToken.specialToken = specialToken;
+						specialToken = (specialToken.next = matchedToken);
+					}
+				}
+				if (jjnewLexState[jjmatchedKind] != -1)
+					curLexState = jjnewLexState[jjmatchedKind];
+				continue;
+			}
+			// Nothing matched: report the character met and the text read before it.
+			int error_line = input_stream.getEndLine();
+			int error_column = input_stream.getEndColumn();
+			System.String error_after = null;
+			bool EOFSeen = false;
+			try
+			{
+				input_stream.readChar();
+				input_stream.backup(1);
+			}
+			catch (java.io.IOException)
+			{
+				EOFSeen = true;
+				error_after = curPos <= 1 ? "" : input_stream.GetImage();
+				if (curChar == '\n' || curChar == '\r')
+				{
+					error_line++;
+					error_column = 0;
+				}
+				else
+					error_column++;
+			}
+			if (!EOFSeen)
+			{
+				input_stream.backup(1);
+				error_after = curPos <= 1 ? "" : input_stream.GetImage();
+			}
+			throw new TokenMgrError(EOFSeen, curLexState, error_line, error_column, error_after, curChar, TokenMgrError.LEXICAL_ERROR);
+		}
+	}
+
+	/// <summary>
+	/// The pattern half of the PLL9 state (see jjMoveNfa).
+	/// </summary>
+	private int jjMoveNfa_0(int startState, int curPos)
+	{
+		return jjMoveNfa(0, startState, curPos);
+	}
+
+	/// <summary>
+	/// The pattern half of the LEX_SQL state (see jjMoveNfa).
+	/// </summary>
+	private int jjMoveNfa_1(int startState, int curPos)
+	{
+		return jjMoveNfa(1, startState, curPos);
+	}
+
+	/// <summary>
+	/// The pattern half of the DEFAULT state (see jjMoveNfa).
+	/// </summary>
+	private int jjMoveNfa_2(int startState, int curPos)
+	{
+		return jjMoveNfa(2, startState, curPos);
+	}
+
+	/// <summary>
+	/// Matches the tokens that are patterns rather than fixed strings, going on from where the
+	/// fixed-string steps stopped. curChar holds the character at index curPos, already read;
+	/// startState says what the characters before it were: 1 nothing yet, 56 and 17 an identifier,
+	/// 55 and 57 a ".", 6 a "-", 9 a "/", 4 a "&lt;", 26 the start of PLL9 text, -1 nothing that
+	/// can go on. A longer match replaces jjmatchedKind and jjmatchedPos. Returns the number of
+	/// characters read; getNextToken gives back those past jjmatchedPos.
+	/// </summary>
+	private int jjMoveNfa(int lexState, int startState, int curPos)
+	{
+		switch (startState)
+		{
+			case 1:
+				return jjScanStart(lexState, curPos);
+			case 17:
+			case 56:
+				return jjScanIdentifier(curPos);
+			case 55:
+			case 57:
+				// ".5" is a number; anything else leaves the "." (or ".*", "..") matched before.
+				if (curChar >= '0' && curChar <= '9')
+					return jjScanNumberFraction(curPos);
+				return curPos + 1;
+			case 6:
+				if (curChar == '-')
+					return jjScanRestOfLine(200, curPos);
+				return curPos + 1;
+			case 9:
+				if (curChar == '*')
+					return jjScanMultiLineComment(curPos);
+				return curPos + 1;
+			case 4:
+				// "<>"
+				if (curChar == '>')
+					jjRecord(20, curPos);
+				return curPos + 1;
+			case 26:
+				return jjScanRestOfLine(209, curPos);
+			default:
+				return curPos + 1;
+		}
+	}
+
+	private void jjRecord(int kind, int pos)
+	{
+		jjmatchedKind = kind;
+		jjmatchedPos = pos;
+	}
+
+	/// <summary>
+	/// Reads the next character into curChar; false at the end of input.
+	/// </summary>
+	private bool jjReadNext()
+	{
+		try
+		{
+			curChar = input_stream.readChar();
+			return true;
+		}
+		catch (java.io.IOException)
+		{
+			return false;
+		}
+	}
+
+	private static bool jjIsLetter(char c)
+	{
+		if (c < 128)
+			return (c >= 'a' && c <= 'z') || (c >= 'A' && c <= 'Z');
+		int hiByte = c >> 8;
+		return jjCanMove_1(hiByte, hiByte >> 6, (c & 0xff) >> 6, 1L << (hiByte & 63), 1L << (c & 63));
+	}
+
+	private static bool jjIsIdentifierPart(char c)
+	{
+		if (c < 128)
+			return jjIsLetter(c) || (c >= '0' && c <= '9') || c == '_' || c == '$' || c == '#';
+		int hiByte = c >> 8;
+		return jjIsLetter(c) || jjCanMove_2(hiByte, hiByte >> 6, (c & 0xff) >> 6, 1L << (hiByte & 63), 1L << (c & 63));
+	}
+
+	/// <summary>
+	/// First character of a token that no fixed string starts: whitespace, a number, an
+	/// identifier, a string literal, a quoted identifier, "!=", "^=", "~=", or in PLL9 the text.
+	/// </summary>
+	private int jjScanStart(int lexState, int curPos)
+	{
+		char c = curChar;
+		switch (c)
+		{
+			case ' ':
+				jjRecord(1, curPos);
+				return curPos + 1;
+			case '\t':
+				jjRecord(2, curPos);
+				return curPos + 1;
+			case '\n':
+				jjRecord(3, curPos);
+				return curPos + 1;
+			case '\r':
+				jjRecord(4, curPos);
+				return curPos + 1;
+		}
+		if (c == '\f' || char.IsWhiteSpace(c))
+		{
+			jjRecord(1, curPos);
+			return curPos + 1;
+		}
+		if (lexState == 0)
+			return jjScanRestOfLine(209, curPos);
+		if (c >= '0' && c <= '9')
+			return jjScanNumber(curPos);
+		if (jjIsLetter(c))
+		{
+			jjRecord(202, curPos);
+			if (!jjReadNext())
+				return curPos + 1;
+			return jjScanIdentifier(curPos + 1);
+		}
+		if (c == '\'')
+			return jjScanQuoted('\'', 206, curPos);
+		if (c == '"')
+			return jjScanQuoted('"', 207, curPos);
+		if (c == '!' || c == '^' || c == '~')
+		{
+			if (!jjReadNext())
+				return curPos + 1;
+			if (curChar == '=')
+				jjRecord(20, curPos + 1);
+			return curPos + 2;
+		}
+		return curPos + 1;
+	}
+
+	/// <summary>
+	/// Identifier characters from curPos on; the characters before were a valid identifier.
+	/// </summary>
+	private int jjScanIdentifier(int curPos)
+	{
+		while (jjIsIdentifierPart(curChar))
+		{
+			jjRecord(202, curPos);
+			if (!jjReadNext())
+				return curPos + 1;
+			curPos++;
+		}
+		return curPos + 1;
+	}
+
+	/// <summary>
+	/// Digits, then an optional fraction and exponent. A "." is taken only when no second "."
+	/// follows, so "1..10" gives "1", "..", "10".
+	/// </summary>
+	private int jjScanNumber(int curPos)
+	{
+		while (curChar >= '0' && curChar <= '9')
+		{
+			jjRecord(197, curPos);
+			if (!jjReadNext())
+				return curPos + 1;
+			curPos++;
+		}
+		if (curChar != '.')
+			return jjScanExponent(curPos);
+		if (!jjReadNext())
+		{
+			jjRecord(197, curPos);
+			return curPos + 1;
+		}
+		if (curChar == '.')
+			return curPos + 2;
+		jjRecord(197, curPos);
+		curPos++;
+		if (curChar >= '0' && curChar <= '9')
+			return jjScanNumberFraction(curPos);
+		return jjScanExponent(curPos);
+	}
+
+	/// <summary>
+	/// The digits after the decimal point, then an optional exponent.
+	/// </summary>
+	private int jjScanNumberFraction(int curPos)
+	{
+		while (curChar >= '0' && curChar <= '9')
+		{
+			jjRecord(197, curPos);
+			if (!jjReadNext())
+				return curPos + 1;
+			curPos++;
+		}
+		return jjScanExponent(curPos);
+	}
+
+	/// <summary>
+	/// "e" or "E", an optional sign and digits; without digits the number ends before the "e".
+	/// </summary>
+	private int jjScanExponent(int curPos)
+	{
+		if (curChar != 'e' && curChar != 'E')
+			return curPos + 1;
+		if (!jjReadNext())
+			return curPos + 1;
+		curPos++;
+		if (curChar == '+' || curChar == '-')
+		{
+			if (!jjReadNext())
+				return curPos + 1;
+			curPos++;
+		}
+		while (curChar >= '0' && curChar <= '9')
+		{
+			jjRecord(197, curPos);
+			if (!jjReadNext())
+				return curPos + 1;
+			curPos++;
+		}
+		return curPos + 1;
+	}
+
+	/// <summary>
+	/// A string literal ('...', a doubled '' stands for one quote) or a quoted identifier
+	/// ("..."), quotes included; may run over several lines.
+	/// </summary>
+	private int jjScanQuoted(char quote, int kind, int curPos)
+	{
+		for (;;)
+		{
+			if (!jjReadNext())
+				return curPos + 1;
+			curPos++;
+			if (curChar != quote)
+				continue;
+			jjRecord(kind, curPos);
+			if (kind != 206)
+				return curPos + 1;
+			if (!jjReadNext())
+				return curPos + 1;
+			curPos++;
+			if (curChar != quote)
+				return curPos + 1;
+		}
+	}
+
+	/// <summary>
+	/// From curChar to the end of the line, line end ("\n", "\r" or "\r\n") included: the rest of a
+	/// "--" comment (kind 200, entered on its second "-") or the PLL9 text (kind 209).
+	/// </summary>
+	private int jjScanRestOfLine(int kind, int curPos)
+	{
+		for (;;)
+		{
+			if (kind == 209 && (curChar == '\n' || curChar == '\r'))
+				return curPos + 1;  // TEXT ends before the line end ("… END NOCONFIRM")
+			jjRecord(kind, curPos);
+			if (curChar == '\n')
+				return curPos + 1;
+			if (curChar == '\r')
+			{
+				if (!jjReadNext())
+					return curPos + 1;
+				if (curChar == '\n')
+					jjRecord(kind, curPos + 1);
+				return curPos + 2;
+			}
+			if (!jjReadNext())
+				return curPos + 1;
+			curPos++;
+		}
+	}
+
+	/// <summary>
+	/// "/*" at curPos - 1 and curPos, up to and including the next "*/"; an unclosed comment
+	/// leaves the "/" matched before.
+	/// </summary>
+	private int jjScanMultiLineComment(int curPos)
+	{
+		bool star = false;
+		for (;;)
+		{
+			if (!jjReadNext())
+				return curPos + 1;
+			curPos++;
+			if (star && curChar == '/')
+			{
+				jjRecord(201, curPos);
+				return curPos + 1;
+			}
+			star = curChar == '*';
+		}
 	}
 }
 }

@@ -130,6 +130,29 @@ namespace plsql
         public const int JJTBIND = 124;
         public const int JJTACTIVEXBIND = 125;
         public const int JJTIDENTIFIER2 = 126;
-        public static readonly string[] jjtNodeName;
+        public static readonly string[] jjtNodeName = {
+			"Program", "AttachLibrary", "void", "Trigger", "PackageSpec", "PackageDeclarations",
+			"DeclarationSection", "Declarations", "IdentifierDeclaration", "CursorDeclaration", "ProcedureDeclaration", "ProcedureBody",
+			"FunctionDeclaration", "FunctionBody", "PragmaDeclaration", "VariableDeclaration", "ConstantDeclaration", "TypeDeclaration",
+			"RowType", "TableColumnType", "GeneralType", "BasicDataTypeDeclaration", "ExceptionDeclaration", "UserTypeDeclaration",
+			"RecordField", "BeginEndBlock", "SequenceOfStatements", "ExceptionBlock", "ExceptionHandler", "PLSQLStatement",
+			"LabelDeclaration", "SQLStatement", "SubroutineCall", "AssignmentStatement", "AssignmentTarget", "ExitStatement",
+			"GotoStatement", "CaseStatement", "CaseStatementWhen", "CaseStatementElse", "IfStatement", "ElseIfBlock",
+			"LoopStatement", "LoopBody", "NormalLoop", "WhileLoop", "NumericForLoop", "CursorForLoop",
+			"NullStatement", "RaiseStatement", "ReturnStatement", "ExecuteStatement", "CloseStatement", "CommitStatement",
+			"FetchStatement", "UsingClause", "LockTableStatement", "OpenStatement", "CursorSelectStatement", "RollbackStatement",
+			"SetTransactionStatement", "LockMode", "SavepointStatement", "UpdateStatement", "ColumnValues", "ColumnValueAssignment",
+			"UpdatedValue", "InsertStatement", "DeleteStatement", "QueryStatement", "PlSqlExpression", "PlSqlBinaryExpression",
+			"PlSqlUnaryExpression", "PlSqlExpressionList", "PlSqlInClause", "PlSqlBetweenClause", "PlSqlLikeClause", "PlSqlPrimaryExpression",
+			"DbPredicate", "FunctionExpression", "CaseExpression", "CaseExpressionWhen", "TableColumn", "OracleObjectName",
+			"TableReference", "ParameterList", "NumOrID", "Parameter", "Arguments", "ParameterBind",
+			"SelectStatement", "SelectWithoutOrder", "SelectList", "SelectItem", "Alias", "IntoClause",
+			"IntoItem", "FromClause", "FromItem", "TableCollectionExpression", "WhereClause", "ConnectClause",
+			"StartsWithClause", "GroupByClause", "HavingClause", "SetClause", "OrderByClause", "OrderElement",
+			"ForUpdateClause", "SQLExpression", "BindList", "SQLBinaryExpression", "SQLUnaryExpression", "ExistsClause",
+			"SQLInClause", "SQLExpressionList", "SQLRelationalOperatorExpression", "SQLBetweenClause", "SQLLikeClause", "SQLPrimaryExpression",
+			"FunctionCall", "OuterJoinExpression", "SubQuery", "Identifier", "Bind", "ActiveXBind",
+			"Identifier2",
+        };
     }// PLSQLParserTreeConstants
 }// plsql
