@@ -179,6 +179,7 @@ namespace Forms9i2Xml
         internal virtual void FillParentArrays(string srcFileName, bool disableInheritance, OracleVersion version, bool oraOption)
         {
             if (version == OracleVersion.Forms6i) return;
+            if (version == OracleVersion.Forms9i) PreprocessXml(srcFileName);
 
             XmlDocument mainXmlDoc = new XmlDocument();
             mainXmlDoc.XmlResolver = null;
@@ -332,14 +333,14 @@ namespace Forms9i2Xml
                     DirectoryInfo inInfo = new DirectoryInfo(inDir);
                     DirectoryInfo outInfo = new DirectoryInfo(outDir);
 
-                    if (!inInfo.FullName.Equals(outInfo.FullName))
+                    if (!oraOption && !inInfo.FullName.Equals(outInfo.FullName))
                     {
                         if (File.Exists(outPutFile)) File.Delete(outPutFile);
                         File.Move(fileParentXml, outPutFile);
                         fileParentXml = outDir + "\\" + parentFile;
                     }
 
-                    FillParentArrays(fileParentXml, disableInheritance, version, false);
+                    FillParentArrays(fileParentXml, disableInheritance, version, oraOption);
 
                     XmlDocument parentDoc = new XmlDocument();
                     parentDoc.XmlResolver = null;
@@ -382,14 +383,14 @@ namespace Forms9i2Xml
                     DirectoryInfo inInfo = new DirectoryInfo(inDir);
                     DirectoryInfo outInfo = new DirectoryInfo(outDir);
 
-                    if (!inInfo.FullName.Equals(outInfo.FullName))
+                    if (!oraOption && !inInfo.FullName.Equals(outInfo.FullName))
                     {
                         if (File.Exists(outPutFile)) File.Delete(outPutFile);
                         File.Move(fileParentXml, outPutFile);
                         fileParentXml = outDir + "\\" + parentFile;
                     }
 
-                    FillParentArrays(fileParentXml, disableInheritance, version, false);
+                    FillParentArrays(fileParentXml, disableInheritance, version, oraOption);
 
                     XmlDocument parentDoc = new XmlDocument();
                     parentDoc.XmlResolver = null;
@@ -475,8 +476,8 @@ namespace Forms9i2Xml
         internal virtual void XmlToF2NXml(string srcFileName, bool disableDefaults, bool disableInheritance, int codepage, OracleVersion version)
         {
             XsltArgumentList xsltArgs = new XsltArgumentList();
-            xsltArgs.AddParam("disableDefaults", "", 1);
-            xsltArgs.AddParam("disableInheritance", "", 1);
+            xsltArgs.AddParam("disableDefaults", "", disableDefaults ? 1 : 0);
+            xsltArgs.AddParam("disableInheritance", "", disableInheritance ? 1 : 0);
             string xslResource = string.Empty;
             switch (version)
             {

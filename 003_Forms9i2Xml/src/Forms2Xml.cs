@@ -121,7 +121,7 @@ namespace Forms9i2Xml
             string[] sourceFiles = System.IO.Directory.GetFiles(inDir, System.IO.Path.GetFileName(moduleNameWildCard));
 
             for (int i = 0; i < sourceFiles.Length; i++)
-                ok = ok && ProcessModule(sourceFiles[i], type, outDir, disableDefaults, disableInheritance, logFile, delTmpFile, codepage, version, oraOption);
+                ok = ProcessModule(sourceFiles[i], type, outDir, disableDefaults, disableInheritance, logFile, delTmpFile, codepage, version, oraOption) && ok;
 
             log.Dispose();
             if (ok)
@@ -291,7 +291,7 @@ namespace Forms9i2Xml
                 proc.EnableRaisingEvents = false;
                 proc.StartInfo.CreateNoWindow = true;
                 proc.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
-                proc.StartInfo.FileName = "\"" + dir + System.IO.Path.DirectorySeparatorChar + "Forms6i2xml\"";
+                proc.StartInfo.FileName = dir + System.IO.Path.DirectorySeparatorChar + "Forms6i2xml";
                 proc.StartInfo.Arguments = cmdline;
                 proc.Start();
                 while (!proc.HasExited)
