@@ -322,6 +322,11 @@ namespace WelreLor
 			property.IsDirty = false;
 			props_[num] = property;
 		}
+
+		protected void addProperty(long num, string name, int category)
+		{
+			addProperty((int) num, name, category);
+		}
 		
 		internal void AddProp(Property prop)
 		{
@@ -473,7 +478,7 @@ namespace WelreLor
 			DefaultProperty.Add(89, null);
 			DefaultProperty.Add(90, null);
 
-			DefaultProperty.Add(91, 2);
+			DefaultProperty.Add(91, 2L);
 			DefaultProperty.Add(92, null);
 			DefaultProperty.Add(93, null);
 			DefaultProperty.Add(94, 0L);

@@ -194,7 +194,7 @@ namespace WelreLor
 					Process p = new Process();
 					try
 					{
-						p.StartInfo.FileName = "\"" + commandPath + Path.DirectorySeparatorChar + converter + "\"";
+						p.StartInfo.FileName = commandPath + Path.DirectorySeparatorChar + converter;
 						p.StartInfo.WorkingDirectory = dirName;
 						p.StartInfo.Arguments = arguments;
 						if(this.silentMode)

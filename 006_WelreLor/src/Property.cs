@@ -1,7 +1,6 @@
 using System.Collections;
 using System;
 using System.Xml.Serialization;
-using WelreLor.D2FCommon;
 using WelreLor.Util;
 
 namespace WelreLor

@@ -385,7 +385,7 @@ namespace WelreLor.Licensing {
         }
 
         private static String GenerateMangledString(String str, String key) {
-            char[] contents = str.Replace("\r\n","").ToCharArray();
+            char[] contents = str.Replace("\r\n","").Replace("\n","").ToCharArray();
             char[] mc = new char[contents.Length];
             char[] keychars = key.ToCharArray();
             for (int j = 0; j < contents.Length; ) {
@@ -402,7 +402,7 @@ namespace WelreLor.Licensing {
 
         private static String RetrieveDemangledString(String str) {
             String key = str.Substring(0, NUM_LEN);
-            char[] contents = str.Replace("\r\n","").ToCharArray();
+            char[] contents = str.Replace("\r\n","").Replace("\n","").ToCharArray();
             char[] mc = new char[contents.Length];
             char[] keychars = key.ToCharArray();
             for (int j = 0; j < keychars.Length; j++) {

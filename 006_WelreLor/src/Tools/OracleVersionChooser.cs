@@ -131,7 +131,7 @@ namespace WelreLor.Tools
 		{
 			string systemEnv = System.Environment.GetEnvironmentVariable("PATH");
 
-			string[] dirs = systemEnv.Split(';');
+			string[] dirs = systemEnv.Split(System.IO.Path.PathSeparator);
 			
 			string converter = "";
 			string desc = "";

@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using WelreLor.D2FCommon;
 
 namespace WelreLor.Xml
 {

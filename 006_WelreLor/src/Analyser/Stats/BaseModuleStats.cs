@@ -53,9 +53,55 @@ namespace WelreLor.Analyser.Stats
         }
         #endregion
 
+        /// <summary>
+        /// Counts the lines that hold only comments (-- or /* */) in a PL/SQL text.
+        /// </summary>
         internal int CountComentedLines(string plSql)
         {
-            return 0;
+            if(plSql == null)
+                return 0;
+            int count = 0;
+            bool inComment = false;
+            foreach(string line in plSql.Replace("\r\n", "\n").Split('\n', '\r'))
+            {
+                bool comment = inComment;
+                bool code = false;
+                for(int i = 0; i < line.Length; ++i)
+                {
+                    if(inComment)
+                    {
+                        int end = line.IndexOf("*/", i);
+                        if(end < 0)
+                            break;
+                        inComment = false;
+                        i = end + 1;
+                    }
+                    else if(string.CompareOrdinal(line, i, "--", 0, 2) == 0)
+                    {
+                        comment = true;
+                        break;
+                    }
+                    else if(string.CompareOrdinal(line, i, "/*", 0, 2) == 0)
+                    {
+                        comment = true;
+                        inComment = true;
+                        ++i;
+                    }
+                    else if(line[i] == '\'')
+                    {
+                        code = true;
+                        int end = line.IndexOf('\'', i + 1);
+                        i = (end < 0) ? line.Length : end;
+                    }
+                    else if(!char.IsWhiteSpace(line[i]))
+                    {
+                        code = true;
+                    }
+                }
+                if(comment && !code)
+                    ++count;
+            }
+            return count;
         }
     }
 }

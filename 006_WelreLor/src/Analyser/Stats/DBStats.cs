@@ -36,7 +36,7 @@ namespace WelreLor.Analyser.Stats
 
         }
 
-        internal void ExtractDBStats(WelreLor.Util.LIBRARY_MODULE module, IAnalyser plsqlAnalyser)
+        internal void ExtractDBStats(WelreLor.LIBRARY_MODULE module, IAnalyser plsqlAnalyser)
         {
             this.plsqlAnalyser_ = plsqlAnalyser;
 
@@ -44,7 +44,7 @@ namespace WelreLor.Analyser.Stats
 
         }
 
-        internal void ExtractDBStats(WelreLor.Util.MENU_MODULE module, IAnalyser plsqlAnalyser)
+        internal void ExtractDBStats(WelreLor.MENU_MODULE module, IAnalyser plsqlAnalyser)
         {
             this.plsqlAnalyser_ = plsqlAnalyser;
 

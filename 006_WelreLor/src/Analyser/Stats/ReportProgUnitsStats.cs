@@ -27,7 +27,7 @@ namespace WelreLor.Analyser.Stats
 
 		internal void BuildProgUnitsInfo(ArrayList progUnits)
 		{
-			ProgUnits = StatsUtils.GetObjectInfoArray_(progUnits, (int) ReportPropType.TYPE, false, progUnitTypeMap_, null);
+			ProgUnits = StatsUtils.GetObjectInfoArray_(progUnits, (int) ReportPropType.SRW2_TYPE, false, progUnitTypeMap_, null);
 		}
 
 		internal void AddStats(ReportProgUnitsStats stats)

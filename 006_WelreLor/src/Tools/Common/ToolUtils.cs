@@ -12,7 +12,7 @@ namespace WelreLor.Tools.Common
 	{
 		public static void OpenAnalyzerHelp()
 		{
-			string helpPath = AppDomain.CurrentDomain.BaseDirectory + "..\\short_index.html";
+			string helpPath = AppDomain.CurrentDomain.BaseDirectory + ".." + Path.DirectorySeparatorChar + "short_index.html";
 
             if (File.Exists(helpPath))
             {
