@@ -37,7 +37,7 @@ namespace DbSchema2Xml
         public void GenerateSchema(DatabaseProvider provider, string server, string database, string username, string password, string filename, bool append, bool getSynonyms, string sList, bool isIntegratedSec)
         {
             DateTime start= DateTime.Now;
-            SchemaFactory schemaFactory = SchemaFactoryBuilder.BuildFactory(provider);
+            AbstractSchemaFactory schemaFactory = SchemaFactoryBuilder.BuildFactory(provider);
             AbstractDbLoader schemaLoader = schemaFactory.GetLoader(username);
             schemaLoader.InitConnection(server, database, username, password, isIntegratedSec);
 
@@ -146,13 +146,13 @@ namespace DbSchema2Xml
                     }
                 }
                 // Merge types
-                XmlNodeList types = mainDoc.SelectNodes("//types/type");
+                XmlNodeList types = mainDoc.SelectNodes("/db/types/*");
                 for (int i = 0; i < types.Count; i++)
                 {
                     XmlNode newType = types.Item(i);
-                    if (schemaDoc.SelectNodes(String.Format("//types/type[@name={0}]", XPathLiteral(newType.Attributes.GetNamedItem("name").Value))).Count == 0)
+                    if (schemaDoc.SelectNodes(String.Format("/db/types/*[@name={0}]", XPathLiteral(newType.Attributes.GetNamedItem("name").Value))).Count == 0)
                     {
-                        schemaDoc.SelectSingleNode("//types").AppendChild(schemaDoc.ImportNode(newType, true));
+                        schemaDoc.SelectSingleNode("/db/types").AppendChild(schemaDoc.ImportNode(newType, true));
                     }
                 }
 

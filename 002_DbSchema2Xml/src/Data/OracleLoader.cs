@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.OracleClient;
+using UniqueConstraint = DbSchema2Xml.Objects.UniqueConstraint;
 using System.Linq;
 using System.Text.RegularExpressions;
 using DbSchema2Xml.Converter;
@@ -589,6 +590,7 @@ namespace DbSchema2Xml.Data
             {
                 proc = new Procedure();
                 proc.Name = TypeConverter.ToString(meth["OBJECT_NAME"]);
+                proc.Overload = Math.Max(0, TypeConverter.ToInt(meth["OVERLOAD"]));
 
                 LoadPackageMethodsParams(pak, proc, TypeConverter.ToString(meth["OVERLOAD"]));
 

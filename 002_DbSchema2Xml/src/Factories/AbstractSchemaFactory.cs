@@ -43,16 +43,16 @@ namespace DbSchema2Xml.Factories
 			AbstractSchemaFactory result = null;
 			switch (provider)
 			{
-				case DatabaseProvider.Oracle:
+				case DatabaseProvider.ODP:
 					result = new OracleManagedSchemaFactory();
 					break;
-				case DatabaseProvider.OracleOleDb:
+				case DatabaseProvider.MSDAORA:
 					result = new OracleOleDbSchemaFactory();
 					break;
-				case DatabaseProvider.SqlServer:
+				case DatabaseProvider.SQLOLEDB:
 					result = new SqlServerSchemaFactory();
 					break;
-				case DatabaseProvider.Access:
+				case DatabaseProvider.JETOLEDB:
 					result = new AccessSchemaFactory();
 					break;
 			}

@@ -73,16 +73,52 @@ namespace DbSchema2Xml.PlSql
         public override object visit(ASTProcedureDeclaration node, object data)
         {
             SourcePackage sourcePackage = data as SourcePackage;
+            SourceMethod sourceMethod = new SourceMethod();
+            sourceMethod.Name = node.getIdentifierName();
+            sourceMethod.Type = DbSchema2Xml.Data.PlSql.SourceMethodType.PROCEDURE;
+
+            base.visit(node, sourceMethod);
             if (sourcePackage != null)
             {
-                SourceMethod sourceMethod = new SourceMethod();
-                sourceMethod.Name = node.getIdentifierName();
-                sourceMethod.Type = DbSchema2Xml.Data.PlSql.SourceMethodType.PROCEDURE;
-
-                base.visit(node, sourceMethod);
                 sourcePackage.AddMethod(sourceMethod);
             }
+            else
+            {
+                // Returned so a procedure declaration can be processed on its own
+                return sourceMethod;
+            }
 
+            return data;
+        }
+
+        public override object visit(ASTUserTypeDeclaration node, object data)
+        {
+            // A type parsed on its own fills the SourceUserType it was given; one in a package is added to it
+            SourceUserType userType = data as SourceUserType ?? new SourceUserType();
+            userType.Name = node.getIdentifierName();
+            if (node.kind == ASTUserTypeDeclaration.RECORD)
+            {
+                userType.Type = SourceUserTypeType.RECORD;
+                foreach (PlSqlRecordField field in node.getRecordFields())
+                {
+                    userType.Fields.Add(new SourceUserTypeField { Name = field.field, Type = field.fieldType.name });
+                }
+            }
+            else if (node.kind == ASTUserTypeDeclaration.TABLE || node.kind == ASTUserTypeDeclaration.ARRAY)
+            {
+                TypeDesc elementType = node.getElementType();
+                userType.TypeName = elementType.name;
+                if (node.kind == ASTUserTypeDeclaration.TABLE)
+                    userType.Type = elementType is RowTypeDesc ? SourceUserTypeType.TABLE_OF_ROWTYPES : SourceUserTypeType.TABLE_OF_COMPLEX;
+                else
+                    userType.Type = elementType is RowTypeDesc ? SourceUserTypeType.ARRAY_OF_ROWTYPES : SourceUserTypeType.ARRAY;
+            }
+
+            SourcePackage sourcePackage = data as SourcePackage;
+            if (sourcePackage != null)
+            {
+                sourcePackage.AddUserType(userType);
+            }
             return data;
         }
 

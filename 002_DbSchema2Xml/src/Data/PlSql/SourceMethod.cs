@@ -13,7 +13,7 @@ namespace DbSchema2Xml.Data.PlSql
             Parameters = new List<SourceParameter>();
         }
 
-        public SourceMethod(string name, DataBase db, string src)
+        public SourceMethod(string name, DataBase db, string src) : this()
         {
             Parse(src);
         }

@@ -29,7 +29,7 @@ namespace DbSchema2Xml.Data.PlSql
 
         private void Parse(string src)
         {
-            src = Regex.Replace(src, "(a|A)(s|S)", "is");
+            src = Regex.Replace(src, "\\b(a|A)(s|S)\\b", "is");
 
             var wrapped = string.Format(
                 "PACKAGE temp is {0} end;", src);
