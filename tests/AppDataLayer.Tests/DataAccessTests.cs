@@ -124,11 +124,11 @@ namespace AppDataLayer.Tests
 		}
 
 		[Theory]
-		[InlineData(false, 5)]
-		[InlineData(true, 6)]
-		public void J9_SavepointRollbackAndCommit(bool commitAll, int expected)
+		[InlineData(false, 5, typeof(OracleODPNetDataBaseFactory))]
+		[InlineData(true, 6, typeof(OracleNetDataBaseFactory))]
+		public void J9_SavepointRollbackAndCommit(bool commitAll, int expected, Type factory)
 		{
-			Db.Open();
+			Db.Open(null, ":memory:", (IDataBaseFactory) Activator.CreateInstance(factory));
 			DbManager.UseTransactions = true;
 			new DataCommand("insert into emp (id, name) values (6, 'KEPT')").Execute();
 			DbManager.SavePointManager.Savepoint("BEFORE_7");

@@ -12,10 +12,10 @@ namespace AppDataLayer.Tests
 	/// </summary>
 	public static class Db
 	{
-		public static void Open(IDataAccessFactory access = null, string file = ":memory:")
+		public static void Open(IDataAccessFactory access = null, string file = ":memory:", IDataBaseFactory factory = null)
 		{
 			DbManager.Init(new DirectDbManagerProxy());
-			DbManager.DataBaseFactory = new OracleODPNetDataBaseFactory();
+			DbManager.DataBaseFactory = factory ?? new OracleODPNetDataBaseFactory();
 			DbManager.DataBaseFactory.GetConnectionString(null, file, null, "scott", "tiger");
 			if (access != null) DbManager.DataAccessFactory = access;
 			new DataCommand("create table emp (id int primary key, name varchar2(20), sal number(8,2), hired date, active boolean)").Execute();

@@ -22,6 +22,8 @@ namespace AppDataLayer.Data
             return parameter;
         }
 
+        protected override void SetDbType(IDbDataParameter par) {}
+
         public override IDbDataAdapter CreateDbDataAdapter()
         {
             return new Oracle.DataAccess.Client.OracleDataAdapter();	
@@ -56,13 +58,13 @@ namespace AppDataLayer.Data
             /// </summary>
             public override void Save(string savepoint)
             {
-                OracleTransaction trans = Impl as OracleTransaction;
+                Oracle.DataAccess.Client.OracleTransaction trans = Impl as Oracle.DataAccess.Client.OracleTransaction;
                 trans.Save(savepoint);
             }
 
             public override void Rollback(string savepoint)
             {
-                OracleTransaction trans = Impl as OracleTransaction;
+                Oracle.DataAccess.Client.OracleTransaction trans = Impl as Oracle.DataAccess.Client.OracleTransaction;
                 trans.Rollback(savepoint);
             }
 
