@@ -1,10 +1,12 @@
 // Runs Reports2Xml.exe as a child process, as 006 does (main ends with System.exit), on a
-// hand-written .rex in code page 1252 and checks the _RPT.xrdf as XML.
+// hand-written .rex in code page 1252 and reads the _RPT.xrdf back the way 006's Inspector does.
 using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Xml;
+using WelreLor;
+using WelreLor.Xml;
 using Xunit;
 
 namespace OracleRex.Tests
@@ -50,50 +52,52 @@ namespace OracleRex.Tests
             }
         }
 
-        static XmlDocument Load(string path)
+        /// <summary>Reads a dump as 006's BuildReportModuleStats does: XmlDocument, serializer, Init.</summary>
+        static ReportModule Read(string path)
         {
             var doc = new XmlDocument { XmlResolver = null };
             doc.Load(path);
-            return doc;
+            var module = (ReportModule)new ReportsXMLSerializer(typeof(ReportModule)).Deserialize(new XmlNodeReader(doc));
+            module.Init();
+            return module;
         }
 
         [Fact]
-        public void RexBecomesReportModuleXml()
+        public void RexBecomesReportModule()
         {
             string output;
             Assert.Equal(0, Run(out output, "rex", "9i", "1252", Fixture("emp.rex"), dir));
             string xrdf = Path.Combine(dir, "emp_RPT.xrdf");
-            Assert.StartsWith("\uFEFF<?xml version=\"1.0\" encoding=\"utf-8\"?>", File.ReadAllText(xrdf, new System.Text.UTF8Encoding(false)));
-            XmlElement root = Load(xrdf).DocumentElement;
-            Assert.Equal("ReportModule", root.Name);
-            Assert.Equal("emp", root.GetAttribute("name"));
-            Assert.Equal(new[] { "PropertyObjects", "DataModelObjects", "LayoutObjects", "PlSqlObjects", "PaletteObjects", "OtherObjects" },
-                root.ChildNodes.Cast<XmlNode>().Select(n => n.Name));
+            string text = File.ReadAllText(xrdf, new System.Text.UTF8Encoding(false));
+            Assert.StartsWith("\uFEFF<?xml version=\"1.0\" encoding=\"utf-8\"?>", text);
+            Assert.DoesNotContain("Srw2Formfield", text);                      // no class in the report model
+            ReportModule report = Read(xrdf);
+            Assert.Equal("emp", report.Name);
 
-            XmlNode module = root.SelectSingleNode("PropertyObjects/ToolModule");
-            Assert.Equal("-1945893373", module["CreateVer"].InnerText);
-            Assert.Equal("EMP_RPT", module["Modname"].InnerText);
-            Assert.Null(module["Owner"]);                                   // NULLP with a cast
+            ToolModule module = (ToolModule)report.PropertyObjects.Cast<object>().Single();
+            Assert.Equal(-1945893373L, module.CreateVer);
+            Assert.Equal("EMP_RPT", module.Modname);
+            Assert.Null(module.Srw2Owner);                                     // NULLP with a cast
+            Assert.True(module.GetProperty((int)ReportPropType.SRW2_OWNER).isDefault);
 
-            XmlElement query = (XmlElement)root.SelectSingleNode("DataModelObjects/Srw2Query");
-            Assert.Equal("Q_EMPS", query.GetAttribute("name"));
-            Assert.Equal("Q_EMPS", query["Name"].InnerText);
-            Assert.Equal("SELECT ename, sal\nFROM emp\nWHERE job = 'CLERK'", query["Querylfid"].InnerText.Replace("\r", ""));
-            Assert.Equal("1", query["DispOrder"].InnerText);
+            Srw2Query query = (Srw2Query)report.DataModelObjects.Cast<object>().Single();
+            Assert.Same(report, query.Owner);
+            Assert.Equal("Q_EMPS", query.Name);
+            Assert.Equal("Q_EMPS", query.Srw2Name);
+            Assert.Equal("SELECT ename, sal\nFROM emp\nWHERE job = 'CLERK'", query.Querylfid);
+            Assert.Equal(1L, query.DispOrder);
 
-            XmlElement boilerplate = (XmlElement)root.SelectSingleNode("LayoutObjects/Srw2Boilerplate");
-            Assert.False(boilerplate.HasAttribute("name"));                 // NULLP name
-            Assert.Null(boilerplate["Name"]);
-            Assert.Equal(" 00007b00 00003555 ", boilerplate["Points"].InnerText);
+            Srw2Boilerplate boilerplate = (Srw2Boilerplate)report.LayoutObjects.Cast<object>().Single();
+            Assert.Null(boilerplate.Name);                                     // NULLP name
+            Assert.Null(boilerplate.Srw2Name);
+            Assert.Equal(" 00007b00 00003555 ", boilerplate.Points);
 
             // Code page 1252, a Windows path and "<<", ">>" kept; the form feed dropped.
-            string plsql = root.SelectSingleNode("PlSqlObjects/ToolPlsql/PlslfidSt").InnerText;
-            Assert.Contains("-- caf\u00e9 \"C:\\users\\x\" <<a>>", plsql);
-            Assert.EndsWith("end;", plsql);
-            Assert.Equal("2", root.SelectSingleNode("PlSqlObjects/ToolPlsql/Type").InnerText);
-
-            Assert.Null(root.SelectSingleNode("//Srw2Formfield"));          // no class in the report model
-            Assert.Empty(root.SelectSingleNode("OtherObjects").ChildNodes);
+            ToolPlsql plsql = (ToolPlsql)report.PlSqlObjects.Cast<object>().Single();
+            Assert.Contains("-- caf\u00e9 \"C:\\users\\x\" <<a>>", plsql.PlslfidSt);
+            Assert.EndsWith("end;", plsql.PlslfidSt);
+            Assert.Equal(2L, plsql.Type);
+            Assert.Empty(report.OtherObjects);
         }
 
         [Theory]
@@ -105,7 +109,7 @@ namespace OracleRex.Tests
             File.Move(Fixture("emp.rex"), rdf);
             string output;
             Assert.Equal(0, Run(out output, "rdf", version, "1252", rdf, dir));
-            Assert.Equal("Emp Report", Load(Path.Combine(dir, "Emp Report_RPT.xrdf")).DocumentElement.GetAttribute("name"));
+            Assert.Equal("Emp Report", Read(Path.Combine(dir, "Emp Report_RPT.xrdf")).Name);
             Assert.Empty(Directory.GetFiles(Path.GetTempPath(), "Emp Report_*.rex"));
         }
 
