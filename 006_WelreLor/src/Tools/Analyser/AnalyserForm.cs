@@ -2042,6 +2042,17 @@ namespace WelreLor.Tools.Analyser
 			ToolUtils.OpenAnalyzerHelp();
 		}
 
+		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+		{
+			// Mono hands the F1 help request to the focused control only, never on to the form.
+			if (keyData == Keys.F1)
+			{
+				AnalyserForm_HelpRequested(this, new HelpEventArgs(MousePosition));
+				return true;
+			}
+			return base.ProcessCmdKey(ref msg, keyData);
+		}
+
 		private void btHelp_Click(object sender, EventArgs e)
 		{
 			ToolUtils.OpenAnalyzerHelp();

@@ -16,7 +16,11 @@ namespace WelreLor.Tools.Common
 
             if (File.Exists(helpPath))
             {
-                Process.Start(helpPath);
+                // Mono 6 cannot open a document by itself on Linux: the desktop's opener is started instead.
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                    Process.Start("xdg-open", "\"" + helpPath + "\"");
+                else
+                    Process.Start(helpPath);
             }
             else
             {
