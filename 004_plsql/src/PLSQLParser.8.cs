@@ -1815,10 +1815,30 @@ namespace plsql {
             jjtree.closeNodeScope(jjtn002, true);jjtreeCloseNodeScope(jjtn002);
           }
         }
+      } else if (getToken(1).kind == 5 && jj_p2_isRowList()) {
+        jj_consume_token(5);
+        SQLExpressionList().parentesis = true;
+        jj_consume_token(6);
       } else {
         SQLUnaryExpression();
       }
       break;
+    }
+  }
+
+  /// <summary>
+  /// A parenthesised list of expressions, as in (a, b) IN (SELECT ...): a ',' comes before the
+  /// ')' that closes the '(' of the next token.
+  /// </summary>
+  private bool jj_p2_isRowList() {
+    for (int i = 1, depth = 0; ; i++) {
+      int kind = getToken(i).kind;
+      if (kind == 5)
+        depth++;
+      else if (kind == 14 && depth == 1)
+        return true;
+      else if ((kind == 6 && --depth == 0) || kind == 13 || kind == 0)
+        return false;
     }
   }
 

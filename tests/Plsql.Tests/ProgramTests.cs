@@ -137,9 +137,12 @@ namespace Plsql.Tests
         [InlineData("FUNCTION f(a IN NUMBER) RETURN NUMBER IS\nBEGIN\n  RETURN a;\nEND;", "ASTFunctionDeclaration")]
         [InlineData("create procedure scott.p is begin null; end p;\n/", "ASTProcedureDeclaration")]
         [InlineData("DECLARE\n  n NUMBER;\nBEGIN\n  n := 1;\nEND;", "ASTTrigger")]
+        [InlineData("SELECT 1 INTO :b.x FROM emp WHERE (deptno, job) IN (SELECT deptno, job FROM emp);", "ASTTrigger")]
         public void ProgramUnitIsTheFirstChild(string text, string type)
         {
-            ASTProgram prog = new PLSQLParserInterface(text, true).parse();
+            var parser = new PLSQLParserInterface(text, true);
+            ASTProgram prog = parser.parse();
+            Assert.Null(parser.getErrorMessage());
             Assert.Equal(type, prog.children[0].GetType().Name);
             Assert.Equal(1, prog.jjtGetNumChildren());
         }
