@@ -5,6 +5,7 @@
  * on to SQLite through Mono.Data.Sqlite: the "Data Source" of the connection string names the
  * SQLite database file (or :memory:), User Id and Password are kept in the connection string.
  * Oracle words SQLite lacks are mapped as a server would: ROWNUM becomes row_number() over (),
+ * TO_CHAR(date, 'mask') becomes strftime, numeric columns read as decimal (NUMBER),
  * and a stored procedure call runs as SELECT name(inputs), its result going to the return value
  * (or the first output) parameter, so stored functions are SQLite functions (SqliteFunction).
  */
@@ -150,11 +151,14 @@ namespace Oracle.DataAccess.Client {
 			// Oracle has one numeric type: integers come back as decimal, as NUMBER does.
 			object result;
 			using(SqliteCommand cmd = ToSqlite(CommandText, false)) result = cmd.ExecuteScalar();
-			return result is long ? (object) (decimal) (long) result : result;
+			return OracleDataReader.Number(result);
 		}
 		protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) {
-			return ToSqlite(CommandText, false).ExecuteReader(behavior);
+			return new OracleDataReader(ToSqlite(CommandText, false).ExecuteReader(behavior));
 		}
+
+		private static readonly Dictionary<string, string> dateMasks = new Dictionary<string, string>() {
+			{ "YYYY", "%Y" }, { "MM", "%m" }, { "DD", "%d" }, { "HH24", "%H" }, { "MI", "%M" }, { "SS", "%S" } };
 
 		private static bool IsInput(OracleParameter p) {
 			return p.Direction == ParameterDirection.Input || p.Direction == ParameterDirection.InputOutput;
@@ -163,8 +167,10 @@ namespace Oracle.DataAccess.Client {
 			return ":@$".IndexOf(p.ParameterName[0]) >= 0 ? p.ParameterName : ":" + p.ParameterName;
 		}
 
-		// Builds the SQLite command: same text with ROWNUM mapped, the input parameters bound by name.
+		// Builds the SQLite command: same text with ROWNUM and TO_CHAR(date, 'mask') mapped, the input parameters bound by name.
 		private SqliteCommand ToSqlite(string sql, bool inputsOnly) {
+			sql = Regex.Replace(sql, @"\bto_char\s*\(([^,()]+),\s*'([^']*)'\s*\)", m => "strftime('" + Regex.Replace(m.Groups[2].Value,
+				"YYYY|MM|DD|HH24|MI|SS", f => dateMasks[f.Value.ToUpper()], RegexOptions.IgnoreCase) + "', " + m.Groups[1].Value + ")", RegexOptions.IgnoreCase);
 			SqliteCommand cmd = new SqliteCommand(Regex.Replace(sql, @"\brownum\b", "row_number() over ()", RegexOptions.IgnoreCase),
 				connection.Inner, transaction == null ? null : transaction.Inner);
 			foreach(OracleParameter p in parameters)
@@ -172,6 +178,59 @@ namespace Oracle.DataAccess.Client {
 					cmd.Parameters.Add(new SqliteParameter(Name(p), p.DbType) { Value = p.Value ?? DBNull.Value });
 			return cmd;
 		}
+	}
+
+	// Oracle has one numeric type: numeric columns read as decimal, as NUMBER does.
+	internal sealed class OracleDataReader : DbDataReader {
+		private readonly SqliteDataReader inner;
+
+		internal OracleDataReader(SqliteDataReader inner) { this.inner = inner; }
+
+		internal static object Number(object value) {
+			return value != null && IsNumber(value.GetType()) ? Convert.ToDecimal(value) : value;
+		}
+		private static bool IsNumber(Type type) {
+			TypeCode code = Type.GetTypeCode(type);
+			return code >= TypeCode.SByte && code <= TypeCode.Decimal;
+		}
+
+		public override Type GetFieldType(int i) { return IsNumber(inner.GetFieldType(i)) ? typeof(decimal) : inner.GetFieldType(i); }
+		public override object GetValue(int i) { return Number(inner.GetValue(i)); }
+		public override int GetValues(object[] values) {
+			int n = inner.GetValues(values);
+			for(int i = 0; i < n; i++) values[i] = Number(values[i]);
+			return n;
+		}
+		public override object this[int i] { get { return GetValue(i); } }
+		public override object this[string name] { get { return GetValue(GetOrdinal(name)); } }
+		public override decimal GetDecimal(int i) { return Convert.ToDecimal(inner.GetValue(i)); }
+		public override int Depth { get { return inner.Depth; } }
+		public override int FieldCount { get { return inner.FieldCount; } }
+		public override bool HasRows { get { return inner.HasRows; } }
+		public override bool IsClosed { get { return inner.IsClosed; } }
+		public override int RecordsAffected { get { return inner.RecordsAffected; } }
+		public override void Close() { inner.Close(); }
+		public override bool NextResult() { return inner.NextResult(); }
+		public override bool Read() { return inner.Read(); }
+		public override DataTable GetSchemaTable() { return inner.GetSchemaTable(); }
+		public override IEnumerator GetEnumerator() { return new DbEnumerator(this); }
+		public override string GetName(int i) { return inner.GetName(i); }
+		public override int GetOrdinal(string name) { return inner.GetOrdinal(name); }
+		public override string GetDataTypeName(int i) { return inner.GetDataTypeName(i); }
+		public override bool IsDBNull(int i) { return inner.IsDBNull(i); }
+		public override bool GetBoolean(int i) { return inner.GetBoolean(i); }
+		public override byte GetByte(int i) { return inner.GetByte(i); }
+		public override long GetBytes(int i, long offset, byte[] buffer, int at, int length) { return inner.GetBytes(i, offset, buffer, at, length); }
+		public override char GetChar(int i) { return inner.GetChar(i); }
+		public override long GetChars(int i, long offset, char[] buffer, int at, int length) { return inner.GetChars(i, offset, buffer, at, length); }
+		public override DateTime GetDateTime(int i) { return inner.GetDateTime(i); }
+		public override double GetDouble(int i) { return inner.GetDouble(i); }
+		public override float GetFloat(int i) { return inner.GetFloat(i); }
+		public override Guid GetGuid(int i) { return inner.GetGuid(i); }
+		public override short GetInt16(int i) { return inner.GetInt16(i); }
+		public override int GetInt32(int i) { return inner.GetInt32(i); }
+		public override long GetInt64(int i) { return inner.GetInt64(i); }
+		public override string GetString(int i) { return inner.GetString(i); }
 	}
 
 	public sealed class OracleDataAdapter : DbDataAdapter {

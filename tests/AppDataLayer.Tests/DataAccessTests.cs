@@ -90,14 +90,19 @@ namespace AppDataLayer.Tests
 			Assert.Equal(new[] { "EMP3", "EMP4", "EMP5" }, names);
 		}
 
-		[Fact]
-		public void J7_FetchIntoVariablesStopsAtTheEnd()
+		[Theory]
+		[MemberData(nameof(AccessFactories))]
+		public void J7_FetchIntoVariablesStopsAtTheEnd(IDataAccessFactory access)
 		{
-			Db.Open();
-			DataCursor cursor = new DataCursor("select id, name from emp where id >= 4 order by id");
+			Db.Open(access);
+			DataCursor cursor = new DataCursor("select id, name from emp where id >= 3 order by id");
 			object id, name;
+			object[] values;
 			Assert.True(cursor.Fetch(out id, out name));
-			Assert.Equal("EMP4", name);
+			Assert.Equal("EMP3", name);
+			Assert.Equal(2, cursor.Fetch(out values));
+			Assert.Equal("EMP4", values[1]);
+			Assert.Equal("EMP4", cursor.GetValue(1));
 			Assert.True(cursor.Fetch(out id));
 			Assert.Equal(5L, Convert.ToInt64(id));
 			Assert.False(cursor.Fetch(out id));

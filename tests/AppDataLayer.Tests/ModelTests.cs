@@ -14,10 +14,12 @@ namespace AppDataLayer.Tests
 			return table.Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["ID"])).ToList();
 		}
 
-		[Fact]
-		public void J11_BlockLoadsEditsAndSaves()
+		[Theory]
+		[InlineData(typeof(OracleODPNetDataBaseFactory))]
+		[InlineData(typeof(OracleNetDataBaseFactory))]
+		public void J11_BlockLoadsEditsAndSaves(Type factory)
 		{
-			Db.Open();
+			Db.Open(null, ":memory:", (IDataBaseFactory) Activator.CreateInstance(factory));
 			EmpBlock block = new EmpBlock();
 			block.LoadData();
 			Assert.Equal(new long[] { 1, 2, 3, 4, 5 }, Ids(block.ModelTable));
@@ -37,10 +39,12 @@ namespace AppDataLayer.Tests
 			Assert.Equal(0, Db.Count("id = 2"));
 		}
 
-		[Fact]
-		public void J12_BlockPagesThroughRows()
+		[Theory]
+		[InlineData(typeof(OracleODPNetDataBaseFactory))]
+		[InlineData(typeof(OracleNetDataBaseFactory))]
+		public void J12_BlockPagesThroughRows(Type factory)
 		{
-			Db.Open();
+			Db.Open(null, ":memory:", (IDataBaseFactory) Activator.CreateInstance(factory));
 			EmpBlock block = new EmpBlock() { HasPagination = true, PageSize = 2 };
 			block.LoadData();
 			Assert.Equal(new long[] { 1, 2 }, Ids(block.ModelTable));
@@ -70,6 +74,17 @@ namespace AppDataLayer.Tests
 			Assert.Equal(expected, Ids(block.ModelTable));
 		}
 
+		[Fact]
+		public void J13_QueryByExampleWithDateMask()
+		{
+			Db.Open();
+			EmpBlock block = new EmpBlock();
+			SelectionCriteria query = new SelectionCriteria();
+			query.AddDateCriteria("hired", "2003-01-01 00:00", "YYYY-MM-DD HH24:MI");
+			block.Query(query);
+			Assert.Equal(new long[] { 3 }, Ids(block.ModelTable));
+		}
+
 		[Theory]
 		[InlineData("ID", ">3", "ID > '3'")]
 		[InlineData("ID", "#BETWEEN 2 AND 3", "ID  BETWEEN  2 AND 3")]
@@ -86,7 +101,7 @@ namespace AppDataLayer.Tests
 		class EmpDbAdapter : BaseDbAdapter
 		{
 			private readonly DataTable table = new DataTable("EMP");
-			public override string SelectStatement { get { return "select id as ID, name as NAME from emp"; } }
+			public override string SelectStatement { get { return "select id as ID, name as NAME, sal as SAL from emp"; } }
 			public override string PaginationSelectStatement { get { return SelectStatement; } }
 			public override DataTable ModelTable { get { return table; } }
 			public override RowAdapter GetRowAdapter(DataRow row) { return new EmpRow(row); }
@@ -94,7 +109,9 @@ namespace AppDataLayer.Tests
 			{
 				dbAdapter_ = DbManager.DataBaseFactory.CreateDbDataAdapter();
 				dbAdapter_.SelectCommand = DbManager.DataBaseFactory.CreateDbCommand();
+				dbAdapter_.SelectCommand.CommandText = SelectStatement;
 				dbAdapter_.TableMappings.Add("Table", "EMP");
+				DbManager.DataBaseFactory.BuildCommands(dbAdapter_);
 			}
 		}
 
@@ -104,8 +121,9 @@ namespace AppDataLayer.Tests
 			public EmpModel() : base(new DataSet())
 			{
 				table = dataSet.Tables.Add("EMP");
-				table.Columns.Add("ID", typeof(int));
+				table.Columns.Add("ID", typeof(decimal));
 				table.Columns.Add("NAME", typeof(string));
+				table.Columns.Add("SAL", typeof(decimal));
 				dbAdapter = Adapter;
 				OrderByClause = "ID";
 			}
@@ -128,6 +146,22 @@ namespace AppDataLayer.Tests
 			model.OnLastPage();
 			Assert.Equal(2, model.PageNumber);
 			Assert.Equal(new long[] { 5 }, Ids(model.ModelTable));
+		}
+
+		[Fact]
+		public void J14_ModelSavesEditsAndReloadsDecimals()
+		{
+			Db.Open();
+			EmpModel model = new EmpModel();
+			model.LoadData("id < 3", null);
+			model.ModelTable.Rows[0]["NAME"] = "CHANGED";
+			model.ModelTable.Rows[1]["SAL"] = 1815.5m;
+			model.SaveData();
+			Assert.Equal(1, Db.Count("id = 1 and name = 'CHANGED'"));
+
+			EmpModel reloaded = new EmpModel();
+			reloaded.LoadData("id < 3", null);
+			Assert.Equal(new[] { 100m, 1815.5m }, reloaded.ModelTable.Rows.Cast<DataRow>().Select(r => r["SAL"]).Cast<decimal>());
 		}
 	}
 }

@@ -459,8 +459,13 @@ namespace AppDataLayer.Data
 
 		public virtual void SaveData()
 		{
-			DataSet ds = new DataSet();
-			ds.Tables.Add(ModelTable);
+			// A loaded table already belongs to the model's DataSet, which is then saved as it is.
+			DataSet ds = ModelTable.DataSet;
+			if (ds == null)
+			{
+				ds = new DataSet();
+				ds.Tables.Add(ModelTable);
+			}
 			dbAdapter.SaveData(ds);
 		}
 

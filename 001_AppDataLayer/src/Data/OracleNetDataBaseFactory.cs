@@ -29,6 +29,15 @@ namespace AppDataLayer.Data
             return new Oracle.DataAccess.Client.OracleDataAdapter();	
         }
 
+        public override void BuildCommands(IDbDataAdapter dbAdapter)
+        {
+            Oracle.DataAccess.Client.OracleCommandBuilder builder =
+                new Oracle.DataAccess.Client.OracleCommandBuilder((Oracle.DataAccess.Client.OracleDataAdapter) dbAdapter);
+            if (dbAdapter.InsertCommand == null) dbAdapter.InsertCommand = builder.GetInsertCommand();
+            if (dbAdapter.UpdateCommand == null) dbAdapter.UpdateCommand = builder.GetUpdateCommand();
+            if (dbAdapter.DeleteCommand == null) dbAdapter.DeleteCommand = builder.GetDeleteCommand();
+        }
+
         protected override IDbCommand NewDbCommand()
         {
             Oracle.DataAccess.Client.OracleCommand cmd = new Oracle.DataAccess.Client.OracleCommand();

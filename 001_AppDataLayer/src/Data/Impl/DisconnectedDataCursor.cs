@@ -66,42 +66,47 @@ namespace AppDataLayer.Data.Impl
 		}
 
 		/// <summary>
-		/// Not implemented.
+		/// Fetches the next row and gives its first column.
 		/// </summary>
 		/// <param name="arg0"></param>
 		/// <returns></returns>
 		public bool Fetch(out object arg0)
 		{
-			arg0 = null;
-			return false;
+			DataRow row = GetData();
+			arg0 = row != null ? row[0] : null;
+			return row != null;
 		}
 
 		bool IDataCursor.Fetch(out object arg0, out object arg1)
 		{
-			arg0 = null;
-			arg1 = null;
-			return false;
+			DataRow row = GetData();
+			arg0 = row != null ? row[0] : null;
+			arg1 = row != null ? row[1] : null;
+			return row != null;
 		}
 
 		/// <summary>
-		/// Not implemented
+		/// Fetches the next row into an array of 128 values and gives the number of columns, 0 past the end
 		/// </summary>
 		/// <param name="args"></param>
 		/// <returns></returns>
 		public int Fetch(out object[] args)
 		{
-			args = null;
-			return 0;
+			DataRow row = GetData();
+			args = new object[128];
+			if (row == null) return 0;
+			row.ItemArray.CopyTo(args, 0);
+			return row.ItemArray.Length;
 		}
 
 		/// <summary>
-		/// Not implemented
+		/// Gives a column of the row fetched last
 		/// </summary>
 		/// <param name="i"></param>
 		/// <returns></returns>
 		public object GetValue(int i)
 		{
-			return null;
+			return dataSet.Tables[0].Rows[currentRow][i];
 		}
 
 		/// <summary>
