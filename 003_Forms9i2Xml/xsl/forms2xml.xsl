@@ -176,6 +176,7 @@
     <p a="elementvalue" n="ListItemValue" k="t"/><p a="firstnavigationblockname" n="FirstNavigationDataBlock" k="t"/>
     <p a="frametitlebackcolor" n="FrameTitleBackgroundColor" k="t"/>
     <p a="frametitlevisualattributename" n="FrameTitleVisualAttributeGroup" k="t"/>
+    <p a="graphicstext" n="GraphicObjectText" k="t"/>
     <p a="initializevalue" n="InitialValue" k="t"/><p a="itemsdisplay" n="NumberofItemsDisplayed" k="n"/>
     <p a="librarylocation" n="PL_SQLLibraryLocation" k="t"/><p a="librarysource" n="PL_SQLLibrarySource" k="n"/>
     <p a="lovname" n="ListofValues" k="t"/><p a="menuparameterinitializevalue" n="MenuParameterInitialValue" k="t"/>
