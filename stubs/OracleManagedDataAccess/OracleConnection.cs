@@ -4,7 +4,8 @@
  * PostgreSQL server through Npgsql, where the Oracle data-dictionary views are tables (dictionary.sql):
  * "Data Source" is read in Oracle's easy-connect form host[:port][/database] (port 5432 and database
  * postgres when left out), "User ID" names the PostgreSQL schema that holds that user's dictionary
- * (created, empty, by Open when missing). PostgreSQL logs in as PGUSER (postgres by default), with
+ * (its tables created, empty, by Open when missing; a schema that doesn't exist is refused with
+ * ORA-01017, as the server refuses an unknown user). PostgreSQL logs in as PGUSER (postgres by default), with
  * PGPASSWORD when set; the Oracle password is not passed on.
  */
 using System;
@@ -51,10 +52,21 @@ namespace Oracle.ManagedDataAccess.Client
 		public void Open()
 		{
 			con.Open();
+			using (var exists = con.CreateCommand())
+			{
+				// As the server does, a user whose schema doesn't exist can't log on.
+				exists.CommandText = "SELECT 1 FROM pg_namespace WHERE nspname = @schema";
+				exists.Parameters.AddWithValue("schema", schema);
+				if (exists.ExecuteScalar() == null)
+				{
+					con.Close();
+					throw new DataException("ORA-01017: invalid username/password; logon denied");
+				}
+			}
 			using (var dictionary = new StreamReader(typeof(OracleConnection).Assembly.GetManifestResourceStream("Oracle.ManagedDataAccess.dictionary.sql")))
 			using (var create = con.CreateCommand())
 			{
-				create.CommandText = "CREATE SCHEMA IF NOT EXISTS \"" + schema.Replace("\"", "\"\"") + "\";\n" + dictionary.ReadToEnd();
+				create.CommandText = dictionary.ReadToEnd();
 				create.ExecuteNonQuery();
 			}
 		}

@@ -39,15 +39,18 @@ namespace DbSchema2Xml.Tests
 
         private static void Load(string user, string rows)
         {
+            Run("PUBLIC", "DROP SCHEMA IF EXISTS " + user + " CASCADE; CREATE SCHEMA " + user);
+            Run(user, File.ReadAllText(Path.Combine(Dir, rows)));
+        }
+
+        private static void Run(string user, string sql)
+        {
             var con = new OracleConnection { ConnectionString = "Data Source=" + Server + ";User ID=" + user + ";Password=x" };
-            foreach (string sql in new[] { "DROP SCHEMA " + user + " CASCADE", File.ReadAllText(Path.Combine(Dir, rows)) })
-            {
-                con.Open();
-                var cmd = con.CreateCommand();
-                cmd.CommandText = sql;
-                cmd.ExecuteNonQuery();
-                con.Close();
-            }
+            con.Open();
+            var cmd = con.CreateCommand();
+            cmd.CommandText = sql;
+            cmd.ExecuteNonQuery();
+            con.Close();
         }
 
         private static void PgStart(string args)
