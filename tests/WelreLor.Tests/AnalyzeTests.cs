@@ -12,9 +12,10 @@ namespace WelreLor.Tests
 {
 	/// <summary>
 	/// One Analyze run of the Inspector window (needs an X display: Xvfb is started when DISPLAY is unset)
-	/// from a binary form module to the entries of the statistics zip. The binary module is an Oracle
-	/// Forms XML dump, as the frmf2xml stand-in in stubs/bin expects; Forms2Xml.exe runs from the
-	/// program folder, as the Inspector starts it.
+	/// from a binary form module to the entries of the statistics zip, at the window's default version,
+	/// Oracle 6i: the probe finds stubs/bin/ifd2f60.dll, and Forms2Xml.exe, run from the program folder as
+	/// the Inspector starts it, hands the module to the Forms6i2xml stand-in the build put beside it. The
+	/// binary module is an Oracle Forms XML dump, as the stand-ins expect.
 	/// </summary>
 	public class AnalyzeTests
 	{
@@ -76,7 +77,6 @@ namespace WelreLor.Tests
 				};
 				closer.Start();
 				form.Show();
-				Set(form, "versionCombo", c => ((WelreLor.Tools.OracleVersionChooser) c).versionCombo.SelectedIndex = 2);
 				Set(form, "oFilesList", l => ((ListView) l).Items.Add(new ListViewItem(new[] { "orders.fmb", modules })));
 				Set(form, "tbOutputDir", t => ((TextBox) t).Text = output);
 				Set(form, "tbStatsFile", t => ((TextBox) t).Text = "stats");
@@ -93,6 +93,7 @@ namespace WelreLor.Tests
 					Assert.Contains("TotalStats.xml", entries);
 					string stats = new StreamReader(zip.GetInputStream(zip.GetEntry("orders_FRM_STATS.xml"))).ReadToEnd();
 					Assert.Contains("<ModuleName>ORDERS</ModuleName>", stats);
+					Assert.Contains("OracleVersion=\"Oracle 6i\"", stats);
 					Assert.Contains("ORD_ID.WHEN-VALIDATE-ITEM", stats);
 				}
 				Assert.False(File.Exists(Path.Combine(output, "orders_FRM.xfmb")));

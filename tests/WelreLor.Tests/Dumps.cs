@@ -18,8 +18,10 @@ namespace WelreLor.Tests
 DECLARE
   n NUMBER;
 BEGIN
+  -- one row per name
   SELECT COUNT(*) INTO n FROM emp WHERE ename = :EMP.ENAME;
-END;</TriggerText></TRIGGER></TriggerObjects>
+END;
+-- done</TriggerText></TRIGGER></TriggerObjects>
         </TEXTITEM>
         <PUSHBUTTON name=""SAVE"" id=""9""/>
       </ItemObjects>
@@ -56,7 +58,7 @@ END;</ProgramUnitText></LIB_PROG_UNIT>
 </LIBRARY_MODULE>";
 
 		public const string Report = @"<ReportModule name=""EMPRPT"" id=""1"">
-  <DataModelObjects><Srw2Query name=""Q_EMP"" id=""2""><Srw2Name>Q_EMP</Srw2Name></Srw2Query></DataModelObjects>
+  <DataModelObjects><Srw2Query name=""Q_EMP"" id=""2""><Srw2Name>Q_EMP</Srw2Name></Srw2Query><Srw2Group name=""G_EMP"" id=""4""/><Srw2Column name=""ENAME"" id=""5""/></DataModelObjects>
   <LayoutObjects/>
   <PlSqlObjects>
     <ToolPlsql name=""CF_TOTAL"" id=""3""><Type>2</Type><PlslfidSt>FUNCTION cf_total RETURN NUMBER IS BEGIN RETURN 1; END;</PlslfidSt></ToolPlsql>

@@ -62,7 +62,8 @@ namespace WelreLor.Tests
 			Assert.Equal(new[] { "CHECK_ALL" }, Names(stats.TriggersInfo.UserTriggers));
 			Assert.Equal(3, stats.TriggersInfo.PlSqlTriggers);
 			// The item trigger's PL/SQL went through the parser: its unit, its SELECT and its table.
-			Assert.Contains(stats.PlSqlInfo.CodeUnitStats.Cast<CodeUnitInfo>(), u => u.Name == "ENAME.WHEN-VALIDATE-ITEM");
+			// Its code lines: DECLARE to END less the comment line between them, not the one before or after.
+			Assert.Equal(5, stats.PlSqlInfo.CodeUnitStats.Cast<CodeUnitInfo>().Single(u => u.Name == "ENAME.WHEN-VALIDATE-ITEM").CodeLines);
 			Assert.True(stats.PlSqlInfo.SqlSelectStatements >= 1);
 			Assert.Contains("EMP", Names(stats.DBObjectsInfo.blockTableNames));
 			Assert.Contains("EMP", Names(stats.DBObjectsInfo.dmlTableNames).Select(n => n.ToUpper()));
@@ -108,9 +109,36 @@ namespace WelreLor.Tests
 			Assert.NotEmpty(doc.DocumentElement["LicenseInfo"].InnerText);
 		}
 
+		[Fact]
+		public void ReportTotals_CarryQueryGroupAndColumnCounts()
+		{
+			ReportModuleStats report = new ReportModuleStats();
+			Build(report, "BuildReportModuleStats", ModelTests.Read<ReportModule>(new ReportsXMLSerializer(typeof(ReportModule)), Dumps.Report));
+			// The group of all reports in TotalStats (RepModulesInfo), as TotalStats.AddReportModule adds to it.
+			ReportModuleStats total = new TotalStats().RepModulesInfo;
+			typeof(ReportModuleStats).GetMethod("AddStats", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(total, new object[] { report });
+			ReportDataStats data = total.DataObjectsInfo;
+			Assert.Equal(new[] { 1, 1, 1 }, new[] { data.Queries, data.Groups, data.Columns });
+		}
+
+		[Fact]
+		public void BuiltInRoutine_FindsItsOverloadAndMarksItsPackageUsed()
+		{
+			BuiltInsList list = (BuiltInsList) new XmlSerializer(typeof(BuiltInsList)).Deserialize(new StringReader(
+				"<BuiltInsList><Packages><Package name=\"TOOL_ENV\"><Routines>" +
+				"<PlSqlRoutine name=\"GETVAR\"><Parameters><Parameter name=\"n\"/><Parameter name=\"v\"/></Parameters></PlSqlRoutine>" +
+				"<PlSqlRoutine name=\"GETVAR\"><Parameters><Parameter name=\"n\"/></Parameters></PlSqlRoutine>" +
+				"</Routines></Package></Packages></BuiltInsList>"));
+			// The table holds the last GETVAR (one parameter); its package gives the one with two.
+			PlSqlRoutine routine = ((BuiltIn) list.GetBuiltInsTable()["TOOL_ENV.GETVAR"]).routine;
+			Assert.Same(list.Packages[0].Routines[0], routine.GetOverload(2));
+			routine.Used = true;
+			Assert.True(list.Packages[0].Used);
+		}
+
 		[Theory]
 		[InlineData("BEGIN\n  NULL;\nEND;", 0)]
-		[InlineData("-- one\nBEGIN -- trailing\n  /* two\n  three */\n  x := '--'; /* four */\nEND;", 3)]
+		[InlineData("-- one\nBEGIN -- trailing\n  /* two\n  three */\n  x := '--'; /* four */\nEND;", 2)]
 		[InlineData("/* a */ BEGIN\r\n  y := '/*';\r\n  -- b\r\nEND;", 1)]
 		public void CountComentedLines_CountsCommentOnlyLines(string plsql, int expected)
 		{

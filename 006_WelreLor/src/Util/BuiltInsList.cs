@@ -97,6 +97,7 @@ namespace WelreLor.Util
 						{
 							string routineName = ((PlSqlRoutine)routines[j]).Name.Trim().ToUpper();
 							PlSqlRoutine routine = (PlSqlRoutine)routines[j];
+							routine.Package = cp;
 							// Main builtins key
 							string name = cp.Name.Trim() + "." + routineName;
 							BuiltIn bint = new BuiltIn();

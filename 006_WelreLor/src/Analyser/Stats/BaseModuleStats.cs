@@ -54,14 +54,15 @@ namespace WelreLor.Analyser.Stats
         #endregion
 
         /// <summary>
-        /// Counts the lines that hold only comments (-- or /* */) in a PL/SQL text.
+        /// Counts the lines that hold only comments (-- or /* */) in a PL/SQL text, between its first
+        /// and last line of code.
         /// </summary>
         internal int CountComentedLines(string plSql)
         {
             if(plSql == null)
                 return 0;
-            int count = 0;
-            bool inComment = false;
+            int count = 0, pending = 0;
+            bool inComment = false, seenCode = false;
             foreach(string line in plSql.Replace("\r\n", "\n").Split('\n', '\r'))
             {
                 bool comment = inComment;
@@ -98,8 +99,14 @@ namespace WelreLor.Analyser.Stats
                         code = true;
                     }
                 }
-                if(comment && !code)
-                    ++count;
+                if(comment && !code && seenCode)
+                    ++pending;
+                else if(code)
+                {
+                    count += pending;
+                    pending = 0;
+                    seenCode = true;
+                }
             }
             return count;
         }

@@ -66,6 +66,9 @@ namespace WelreLor.Analyser.Stats
 			GroupsByQuery = StatsUtils.AppendObjectInfoArray(GroupsByQuery, stats.GroupsByQuery);
 			ColumnsByGroup = StatsUtils.AppendObjectInfoArray(ColumnsByGroup, stats.ColumnsByGroup);
 			FieldsByColumn = StatsUtils.AppendObjectInfoArray(FieldsByColumn, stats.FieldsByColumn);
+			Queries += stats.Queries;
+			Groups += stats.Groups;
+			Columns += stats.Columns;
 		}
 
 		internal void BuildSql(Context ctx)
