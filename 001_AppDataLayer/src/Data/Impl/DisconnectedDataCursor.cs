@@ -95,8 +95,9 @@ namespace AppDataLayer.Data.Impl
 			DataRow row = GetData();
 			args = new object[128];
 			if (row == null) return 0;
-			row.ItemArray.CopyTo(args, 0);
-			return row.ItemArray.Length;
+			object[] values = row.ItemArray;
+			values.CopyTo(args, 0);
+			return values.Length;
 		}
 
 		/// <summary>
