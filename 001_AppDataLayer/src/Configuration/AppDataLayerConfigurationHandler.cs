@@ -20,6 +20,7 @@ namespace AppDataLayer.Configuration {
 				config = (AppDataLayerSettings) serializer.Deserialize(reader);
 			} catch (System.Exception ex) {
 				Debug.WriteLine(ex);
+				throw;
 			}
 
 			return config;
