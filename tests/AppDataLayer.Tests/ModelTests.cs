@@ -55,6 +55,12 @@ namespace AppDataLayer.Tests
 			Assert.Equal(new long[] { 5 }, Ids(block.ModelTable));
 			block.OnFirstPage();
 			Assert.Equal(new long[] { 1, 2 }, Ids(block.ModelTable));
+			// The last page of a new query is counted with that query's criteria.
+			SelectionCriteria query = new SelectionCriteria();
+			query.Add("ID", ">3");
+			block.OnLastPage(query);
+			Assert.Equal(1, block.PageNumber);
+			Assert.Equal(new long[] { 4, 5 }, Ids(block.ModelTable));
 		}
 
 		[Theory]

@@ -428,9 +428,9 @@ namespace AppDataLayer.Data
 		// Return the index of validated rows for the tabla
 		private int PreviousValidRow()
 		{
-            // Scans backward starting at the current row itself and returns the first index not
+            // Scans backward starting at the row before the current one and returns the first index not
             // marked Deleted, or -1 when every row from there down to 0 is deleted.
-            int index = current;
+            int index = current - 1;
 
             while (index >= 0)
             {
@@ -709,7 +709,7 @@ namespace AppDataLayer.Data
 
         /// <summary>
         /// The item name is upper-cased unless null or empty, mapped to a column through
-        /// itemMapper, and that column is copied into the current row from the nearest row at or
+        /// itemMapper, and that column is copied into the current row from the nearest row
         /// before it that is not Deleted.
         /// </summary>
         public void CopyField(string currentItem)
@@ -995,12 +995,13 @@ namespace AppDataLayer.Data
 
 			try
 			{
-				// Errors during the merge are swallowed, so rows that fail to merge are skipped
-				// without notice.
+				// Errors during the merge are passed on to the caller.
 				dataSet.Merge(ds, false);
 			}
 			catch
-			{}
+			{
+				throw;
+			}
 
 			// Selecting the first row raises PopulateDetails when children exist, so detail
 			// adapters load together with the master.
@@ -1190,12 +1191,12 @@ namespace AppDataLayer.Data
 
 
         /// <summary>
-        /// Builds a count statement from the select command, lastCriteria and the where clause, and
-        /// sends SelectCommandParams by name and value; the criteria argument is not used.
+        /// Builds a count statement from the select command, the given criteria and the where clause, and
+        /// sends SelectCommandParams by name and value.
         /// </summary>
         decimal GetTotalCount(SelectionCriteria criteria)
         {
-            string sql = DbManager.DataBaseFactory.GenerateTotalCountStatement(dbAdapter.SelectCommand, lastCriteria, whereClause);
+            string sql = DbManager.DataBaseFactory.GenerateTotalCountStatement(dbAdapter.SelectCommand, criteria, whereClause);
             decimal count = 0;
             ResultSet rs = null;
             try
@@ -1214,9 +1215,9 @@ namespace AppDataLayer.Data
             }
             catch
             {
-                // Any failure yields the count read so far, normally 0, instead of an exception;
-                // the result set is closed in finally either way.
-                return count;
+                // Any failure is passed on to the caller; the result set is closed in finally
+                // either way.
+                throw;
             }
             finally
             {
@@ -1282,7 +1283,7 @@ namespace AppDataLayer.Data
                 decimal totalCount = GetTotalCount(criteria);
 
                 // Rounds up so a partial last page counts: 45 rows at 20 per page give page 3. A
-                // count of 0, which a failed count query also gives, sets page 0.
+                // count of 0 sets page 0.
                 PageNumber = (int)Math.Ceiling((double)totalCount / PageSize);
                 Query(criteria);
             }
@@ -1420,10 +1421,12 @@ namespace AppDataLayer.Data
                 }
 
 
-                // Append mode commits the pending row and opens a new one when on the last index;
-                // elsewhere it returns true without moving. On an empty table the first call opens
+                // Append mode commits the pending row, moves to the last index and opens a new
+                // one there. On an empty table the first call opens
                 // a row at position 0, which is valid because the pending row counts.
                 CommitNewRow();
+                if (current < adapter.ModelTable.Rows.Count - 1)
+                    current = adapter.ModelTable.Rows.Count - 1;
                 if (current == adapter.ModelTable.Rows.Count - 1)
                     return New();
 
