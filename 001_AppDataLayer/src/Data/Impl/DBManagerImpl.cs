@@ -40,6 +40,7 @@ namespace AppDataLayer.Data.Impl {
 				DataBaseFactory = (IDataBaseFactory) Activator.CreateInstance(dataBaseFactoryType);
 			} catch (Exception ex) {
 				Debug.WriteLine(ex);
+				throw;
 			}
 		}
 
@@ -81,6 +82,9 @@ namespace AppDataLayer.Data.Impl {
 
 		public void Dispose() {
 			dataBaseFactory = null;
+			if (dbConnection != null) {
+				dbConnection.Dispose();
+			}
 			dbConnection = null;
 			dataAccessFactory = null;
 			savePointManager = null;
