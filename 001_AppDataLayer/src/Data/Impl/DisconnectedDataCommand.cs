@@ -39,9 +39,8 @@ namespace AppDataLayer.Data.Impl
 					
 			// Since we have no idea what the driver is, create the dbDataAdapter here...
 			IDbDataAdapter dbAdapter = DbManager.DataBaseFactory.CreateDbDataAdapter();
-			// Stays false when Fill throws, because the catch below only writes the exception to
-			// debug output and does not rethrow, so a failed query is reported through the checks
-			// that follow.
+			// Stays false when no rows are filled; an exception from Fill is written to debug
+			// output and rethrown by the catch below.
 			bool result = false;
 
 			DatabaseLogView.Trace("EXEC", command);			
@@ -59,6 +58,7 @@ namespace AppDataLayer.Data.Impl
 			catch ( Exception ex )
 			{
                 System.Diagnostics.Debug.WriteLine(ex);
+                throw;
 			}
 
 			// && binds tighter than ||, so NoResults always throws, while Execute throws only when
