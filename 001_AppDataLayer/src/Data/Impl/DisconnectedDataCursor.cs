@@ -3,7 +3,7 @@
  * its first table one at a time as ValuesResultSet records. Open resets the counters and fills the
  * DataSet. GetData opens on first use, steps currentRow forward from -1 and clears hasData once it
  * passes the last row, so Found and NotFound change when the rows run out. Fill errors go to debug
- * output and leave the cursor empty instead of throwing.
+ * output and are passed on to the caller.
  */
 using System;
 using System.Data;
@@ -40,13 +40,16 @@ namespace AppDataLayer.Data.Impl
 			catch (Exception e)
 			{
 				Debug.WriteLine(e);
+				throw;
 			}
 		}
 
 		public void Close()
 		{
-			dataSet.Dispose();
+			if (dataSet != null) dataSet.Dispose();
+			dataSet = null;
 			dbAdapter = null;
+			hasData = false;
 		}
 
 		public IDataRecord FetchInto()
