@@ -80,7 +80,7 @@ namespace AppDataLayer.Data {
 			System.Data.OracleClient.OracleParameter oPar = par as System.Data.OracleClient.OracleParameter;
 			if(oPar.DbType == DbType.String) {
 				oPar.OracleType = System.Data.OracleClient.OracleType.VarChar;
-				oPar.Size = 255;
+				oPar.Size = oPar.Value is string ? System.Math.Max(255, ((string)oPar.Value).Length) : 255;
 			} else if(oPar.DbType == DbType.Decimal) 
 				oPar.OracleType = System.Data.OracleClient.OracleType.Number;
 			else if(oPar.DbType == DbType.Int32) 
