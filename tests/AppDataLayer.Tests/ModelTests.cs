@@ -65,6 +65,7 @@ namespace AppDataLayer.Tests
 
 		[Theory]
 		[InlineData("ID", ">3", new long[] { 4, 5 })]
+		[InlineData("ID", ">=4", new long[] { 4, 5 })]
 		[InlineData("ID", "#BETWEEN 2 AND 3", new long[] { 2, 3 })]
 		[InlineData("ID", "#IN ('1','5')", new long[] { 1, 5 })]
 		[InlineData("NAME", "EMP%", new long[] { 1, 2, 3, 4, 5 })]

@@ -105,7 +105,7 @@ namespace AppDataLayer.Data
         }
 		private string GetOperator(string sqlCriteria)
 		{
-            string[] operators = new string[] { "<=", "<>", ">", "<", "="};
+            string[] operators = new string[] { "<=", ">=", "<>", ">", "<", "="};
 			foreach (string op in operators)
 			{
 			    if (sqlCriteria.StartsWith(op)) return op;
@@ -161,7 +161,10 @@ namespace AppDataLayer.Data
 		}
 		public string GetWhereCondition()
 		{
+			string savedSelect = selectStatement;
+			selectStatement = null;
 			string clause = CreateSelectionStatement(String.Empty, null, null);
+			selectStatement = savedSelect;
 			if (clause.Length >= " WHERE ".Length)
 				clause = clause.Substring(" WHERE ".Length);
 			return clause;
