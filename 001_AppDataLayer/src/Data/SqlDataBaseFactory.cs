@@ -231,15 +231,15 @@ namespace AppDataLayer.Data
 			if (rowColumnsPagination)
 			{
 				// The inner query must expose a recnum column numbering rows from 1.
-				string sql=@"select * from ("+selectCommand.CommandText+@") Q where recnum between :firstrow and :lastrow";
+				string sql=@"select * from ("+selectCommand.CommandText+@") Q where recnum between @firstrow and @lastrow";
 
 				selectCommand.CommandText =sql;
 				// For page 3 with 10 rows per page, firstrow is 10*(3-1)+1 = 21 and lastrow is
 				// 21+10-1 = 30, and between includes both bounds.
-				IDbDataParameter p1 = this.CreateDataParameter(":firstrow",pageSize*(pageNumber-1)+1);
+				IDbDataParameter p1 = this.CreateDataParameter("@firstrow",pageSize*(pageNumber-1)+1);
 				// Reads the first bound back from p1, so that parameter must hold an int for the
 				// cast to succeed.
-				IDbDataParameter p2 = this.CreateDataParameter(":lastrow",(int)p1.Value+pageSize-1);
+				IDbDataParameter p2 = this.CreateDataParameter("@lastrow",(int)p1.Value+pageSize-1);
 			
 				selectCommand.Parameters.Add(p1);
 				selectCommand.Parameters.Add(p2);
