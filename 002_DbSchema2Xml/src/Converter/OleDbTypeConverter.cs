@@ -55,6 +55,12 @@ namespace DbSchema2Xml.Converter
             OleDBTypes[129] = "VARCHAR";
             OleDBTypes[130] = "VARCHAR";
             OleDBTypes[0x83] = "NUMBER";
+            OleDBTypes[200] = "VARCHAR";
+            OleDBTypes[201] = "VARCHAR";
+            OleDBTypes[202] = "VARCHAR";
+            OleDBTypes[203] = "VARCHAR";
+            OleDBTypes[204] = "BLOB";
+            OleDBTypes[205] = "BLOB";
 
 
             //unknown type
