@@ -91,8 +91,9 @@ namespace DbSchema2Xml.Data
 
 				return true;
 			}
-			catch (Exception)
+			catch (Exception e)
 			{
+				MessageBox.Show(e.Message);
 				return false;
 			}
 		}
