@@ -21,7 +21,10 @@ namespace DbSchema2Xml.Data
 				return this.con;
 			}
 		}
-		public OleDbOracleLoader() {}
+		public OleDbOracleLoader()
+		{
+			this.con = new OleDbConnection();
+		}
 
 		public OleDbOracleLoader(OleDbConnection con, string owner, OracleTypeConverter typeConverter)
 		{
@@ -40,11 +43,16 @@ namespace DbSchema2Xml.Data
 
 		protected override DataTable ExecuteCommand(string text)
 		{
-			OleDbCommand cmd = con.CreateCommand();
-			cmd.CommandText = text;
-			DataTable result = new DataTable();
-			result.Load(cmd.ExecuteReader());
-			return result;
+			using (OleDbCommand cmd = con.CreateCommand())
+			{
+				cmd.CommandText = text;
+				DataTable result = new DataTable();
+				using (OleDbDataReader reader = cmd.ExecuteReader())
+				{
+					result.Load(reader);
+				}
+				return result;
+			}
 		}
 	}
 }
