@@ -1,7 +1,7 @@
 /*
  * Stands in for Oracle.ManagedDataAccess.Client.OracleCommand (Oracle's managed ODP.NET client), of
  * which DbSchema2Xml sets CommandText and calls ExecuteReader. The text runs on PostgreSQL through
- * Npgsql as given, except Oracle's (+) outer-join marker (see CommandText).
+ * Npgsql as given, except Oracle's (+) outer-join marker and its USER function (see CommandText).
  */
 using System.Data;
 using System.Text.RegularExpressions;
@@ -28,6 +28,7 @@ namespace Oracle.ManagedDataAccess.Client
 		/// <summary>
 		/// A two-table join whose conditions mark one side with (+) becomes the ANSI form, the
 		/// marked table joined LEFT to the other: "FROM T2 B LEFT JOIN T1 A ON &lt;conditions&gt;".
+		/// USER, the Oracle user logged on, becomes the name of that user's schema in upper case.
 		/// </summary>
 		public string CommandText
 		{
@@ -35,13 +36,13 @@ namespace Oracle.ManagedDataAccess.Client
 			set
 			{
 				commandText = value;
-				cmd.CommandText = OuterJoin.Replace(value, m =>
+				cmd.CommandText = Regex.Replace(OuterJoin.Replace(value, m =>
 				{
 					bool firstOptional = Regex.IsMatch(m.Groups[5].Value, @"\b" + m.Groups[2].Value + @"\.\w+\s*\(\+\)", RegexOptions.IgnoreCase);
 					string kept = firstOptional ? m.Groups[3] + " " + m.Groups[4] : m.Groups[1] + " " + m.Groups[2];
 					string optional = firstOptional ? m.Groups[1] + " " + m.Groups[2] : m.Groups[3] + " " + m.Groups[4];
 					return "FROM " + kept + " LEFT JOIN " + optional + " ON " + m.Groups[5].Value.Replace("(+)", "") + m.Groups[6].Value;
-				});
+				}), @"\bUSER\b", "upper(current_schema)");
 			}
 		}
 

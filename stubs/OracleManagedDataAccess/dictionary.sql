@@ -15,7 +15,7 @@ CREATE TABLE IF NOT EXISTS user_cons_columns (owner varchar(128), constraint_nam
   column_name varchar(4000), position numeric);
 CREATE TABLE IF NOT EXISTS all_cons_columns (owner varchar(128), constraint_name varchar(128), table_name varchar(128),
   column_name varchar(4000), position numeric);
-CREATE TABLE IF NOT EXISTS all_indexes (owner varchar(128), index_name varchar(128), table_name varchar(128), uniqueness varchar(9));
+CREATE TABLE IF NOT EXISTS all_indexes (owner varchar(128), index_name varchar(128), table_owner varchar(128), table_name varchar(128), uniqueness varchar(9));
 CREATE TABLE IF NOT EXISTS all_ind_columns (index_owner varchar(128), index_name varchar(128), table_name varchar(128),
   column_name varchar(4000), column_position numeric);
 CREATE TABLE IF NOT EXISTS user_views (view_name varchar(128));

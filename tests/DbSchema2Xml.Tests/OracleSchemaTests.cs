@@ -85,6 +85,7 @@ namespace DbSchema2Xml.Tests
         [InlineData("/db/tables/table[@name='EMPLOYEES']/column[@name='SALARY' and @precision='8' and @scale='2' and @comments='Monthly salary']")]
         [InlineData("/db/tables/table[@name='EMP_VIEW' and @isView='true']/column[@name='EMAIL' and @type='VARCHAR' and @length='100']")]
         [InlineData("/db/tables/table[@name='COUNTRIES']/column[@name='ISO' and @type='CHAR']")]
+        [InlineData("/db/tables/table[@name='COUNTRIES' and @primaryKeys='ISO']")]
         [InlineData("/db/procedures/procedure[@name='GET_SALARY' and @returnType='NUMBER']/parameter[@name='P_EMP_ID' and @direction='Input']")]
         [InlineData("/db/types/row[@name='T_ADDRESS']/column[@name='STREET' and @length='100']")]
         [InlineData("/db/types/table[@name='T_NUM_LIST' and @type='NUMBER']")]

@@ -20,8 +20,8 @@ INSERT INTO user_cons_columns VALUES
  ('HR', 'EMP_PK', 'EMPLOYEES', 'EMP_ID', 1), ('HR', 'EMP_DEPT_FK', 'EMPLOYEES', 'DEPT_ID', 1);
 INSERT INTO all_cons_columns SELECT * FROM user_cons_columns;
 INSERT INTO all_indexes VALUES
- ('HR', 'DEPT_PK', 'DEPARTMENTS', 'UNIQUE'), ('HR', 'DEPT_NAME_UK', 'DEPARTMENTS', 'UNIQUE'), ('HR', 'EMP_PK', 'EMPLOYEES', 'UNIQUE'),
- ('HR', 'EMP_EMAIL_UX', 'EMPLOYEES', 'UNIQUE'), ('HR', 'EMP_DEPT_IX', 'EMPLOYEES', 'NONUNIQUE');
+ ('HR', 'DEPT_PK', 'HR', 'DEPARTMENTS', 'UNIQUE'), ('HR', 'DEPT_NAME_UK', 'HR', 'DEPARTMENTS', 'UNIQUE'), ('HR', 'EMP_PK', 'HR', 'EMPLOYEES', 'UNIQUE'),
+ ('HR', 'EMP_EMAIL_UX', 'HR', 'EMPLOYEES', 'UNIQUE'), ('HR', 'EMP_DEPT_IX', 'HR', 'EMPLOYEES', 'NONUNIQUE');
 INSERT INTO all_ind_columns VALUES
  ('HR', 'DEPT_PK', 'DEPARTMENTS', 'DEPT_ID', 1), ('HR', 'DEPT_NAME_UK', 'DEPARTMENTS', 'NAME', 1), ('HR', 'EMP_PK', 'EMPLOYEES', 'EMP_ID', 1),
  ('HR', 'EMP_EMAIL_UX', 'EMPLOYEES', 'EMAIL', 1), ('HR', 'EMP_DEPT_IX', 'EMPLOYEES', 'DEPT_ID', 1);
@@ -32,6 +32,8 @@ INSERT INTO all_objects SELECT 'HR', object_name, object_type FROM user_objects;
 INSERT INTO all_objects VALUES ('REF', 'COUNTRIES', 'TABLE');
 INSERT INTO all_tab_columns VALUES ('REF', 'COUNTRIES', 'ISO', 'CHAR', 2, NULL, NULL, 'N', 1),
  ('REF', 'COUNTRIES', 'NAME', 'VARCHAR2', 60, NULL, NULL, 'Y', 2);
+INSERT INTO all_constraints VALUES ('REF', 'COUNTRIES_PK', 'P', 'COUNTRIES', NULL, NULL);
+INSERT INTO all_cons_columns VALUES ('REF', 'COUNTRIES_PK', 'COUNTRIES', 'ISO', 1);
 INSERT INTO all_synonyms VALUES ('HR', 'COUNTRIES', 'REF', 'COUNTRIES');
 -- package HR_PKG: a record, a table of it, an overloaded procedure and a function returning the table
 INSERT INTO user_procedures VALUES ('HR_PKG', NULL), ('HR_PKG', 'LOG'), ('HR_PKG', 'GET_EMPS'), ('GET_SALARY', NULL), ('RAISE_ALL', NULL);

@@ -98,14 +98,14 @@ namespace DbSchema2Xml.Data
                     @"SELECT DISTINCT C.CONSTRAINT_NAME, C.TABLE_NAME, CC.COLUMN_NAME " +
                     "FROM ALL_CONSTRAINTS C " +
                         "JOIN ALL_CONS_COLUMNS CC ON C.OWNER = CC.OWNER AND C.CONSTRAINT_NAME = CC.CONSTRAINT_NAME " +
-                    "WHERE C.CONSTRAINT_TYPE = 'U'"
+                    "WHERE C.CONSTRAINT_TYPE = 'U' AND C.OWNER = USER"
                 );
 
                 objs.UniqueIndexes = ExecuteCommand(
                     @"SELECT DISTINCT I.INDEX_NAME, I.TABLE_NAME, IC.COLUMN_NAME " +
                     "FROM ALL_INDEXES I " +
                         "JOIN ALL_IND_COLUMNS IC ON I.OWNER = IC.INDEX_OWNER AND I.INDEX_NAME = IC.INDEX_NAME " +
-                    "AND I.UNIQUENESS = 'UNIQUE'"
+                    "AND I.UNIQUENESS = 'UNIQUE' AND I.TABLE_OWNER = USER"
                 );
 
                 objs.Views = ExecuteCommand(
@@ -224,7 +224,7 @@ namespace DbSchema2Xml.Data
 
                     objs.SynonymPriKeys = ExecuteCommand(
                         @"SELECT P.TABLE_NAME, C.COLUMN_NAME,P.OWNER AS OBJECT_OWNER " +
-                        "FROM ALL_CONSTRAINTS P,USER_CONS_COLUMNS C  " +
+                        "FROM ALL_CONSTRAINTS P,ALL_CONS_COLUMNS C  " +
                             "WHERE P.OWNER = C.OWNER " +
                             "AND P.TABLE_NAME = C.TABLE_NAME " +
                             "AND P.CONSTRAINT_NAME = C.CONSTRAINT_NAME " +
@@ -276,7 +276,7 @@ namespace DbSchema2Xml.Data
                         "ORDER BY PACKAGE_NAME, overload, OBJECT_NAME, SEQUENCE");
 
                     objs.PackParsSynonym = ExecuteCommand(
-                        @"SELECT OBJECT_NAME, PACKAGE_NAME, OVERLOAD, ARGUMENT_NAME,IN_OUT, POSITION, DATA_TYPE, DATA_LENGTH, TYPE_NAME, TYPE_SUBNAME " +
+                        @"SELECT OWNER AS OBJECT_OWNER, OBJECT_NAME, PACKAGE_NAME, OVERLOAD, ARGUMENT_NAME,IN_OUT, POSITION, DATA_TYPE, DATA_LENGTH, TYPE_NAME, TYPE_SUBNAME " +
                         "FROM all_ARGUMENTS " +
                         "WHERE DATA_LEVEL = 0 " +
                         "ORDER BY PACKAGE_NAME, OBJECT_NAME, OVERLOAD, POSITION"
@@ -293,7 +293,7 @@ namespace DbSchema2Xml.Data
                     );
 
                     objs.SynonymPars = ExecuteCommand(
-                        @"SELECT OBJECT_NAME, PACKAGE_NAME, OVERLOAD, ARGUMENT_NAME,IN_OUT, POSITION, DATA_TYPE, DATA_LENGTH, TYPE_NAME, TYPE_SUBNAME " +
+                        @"SELECT OWNER AS OBJECT_OWNER, OBJECT_NAME, PACKAGE_NAME, OVERLOAD, ARGUMENT_NAME,IN_OUT, POSITION, DATA_TYPE, DATA_LENGTH, TYPE_NAME, TYPE_SUBNAME " +
                         "FROM all_ARGUMENTS " +
                         "WHERE DATA_LEVEL = 0 " +
                         "ORDER BY PACKAGE_NAME, OBJECT_NAME, OVERLOAD, POSITION"
@@ -310,11 +310,16 @@ namespace DbSchema2Xml.Data
         
         protected virtual DataTable ExecuteCommand(string text)
         {
-            OracleCommand com = con.CreateCommand();
-            com.CommandText = text;
-            DataTable dt = new DataTable();
-            dt.Load(com.ExecuteReader());
-            return dt;
+            using (OracleCommand com = con.CreateCommand())
+            {
+                com.CommandText = text;
+                DataTable dt = new DataTable();
+                using (OracleDataReader reader = com.ExecuteReader())
+                {
+                    dt.Load(reader);
+                }
+                return dt;
+            }
         }
 
         public override void LoadTables()
@@ -481,7 +486,7 @@ namespace DbSchema2Xml.Data
             try
             {
                 Parameter par;
-                DataRow[] pars = GetRows(objs.Pars, "OBJECT_NAME = '{0}'", "POSITION ASC", proc.Name);
+                DataRow[] pars = GetRows(objs.Pars, "OBJECT_NAME = '{0}' AND PACKAGE_NAME IS NULL", "POSITION ASC", proc.Name);
                 foreach (DataRow parameter in pars)
                 {
                     if (parameter["ARGUMENT_NAME"] == DBNull.Value)
@@ -534,7 +539,8 @@ namespace DbSchema2Xml.Data
             try
             {
                 Parameter par;
-                DataRow[] pars = GetRows(objs.SynonymPars, "OBJECT_NAME = '{0}'", "POSITION ASC", proc.Name);
+                DataRow syn = GetUniqueRow(objs.SynonymProcs, "SYNONYM_NAME = '{0}'", "TABLE_NAME ASC", proc.Name);
+                DataRow[] pars = GetRows(objs.SynonymPars, "OBJECT_NAME = '{0}' AND OBJECT_OWNER = '{1}' AND PACKAGE_NAME IS NULL", "POSITION ASC", syn["TABLE_NAME"], syn["OBJECT_OWNER"]);
                 foreach (DataRow parameter in pars)
                 {
                     if (parameter["ARGUMENT_NAME"] == DBNull.Value)
@@ -742,6 +748,13 @@ namespace DbSchema2Xml.Data
             int pos = objs.PackArgs.Rows.IndexOf(current);
             DataRow next = objs.PackArgs.Rows[pos + 1];
             return next;
+        }
+
+        private DataRow GetNextSynonymRow(DataRow row)
+        {
+            DataRow current = GetUniqueRow(objs.PackArgsSynonym, "TYPE_NAME = '{0}' AND TYPE_SUBNAME = '{1}' AND OBJECT_OWNER = '{2}'", "TYPE_NAME ASC", row["PACKAGE_NAME"], row["TYPE_NAME"], row["OBJECT_OWNER"]);
+            int pos = objs.PackArgsSynonym.Rows.IndexOf(current);
+            return objs.PackArgsSynonym.Rows[pos + 1];
         }
 
         private DataRow GetUniqueRow(DataTable dataTable, string filter, string sort, params object[] pars)
@@ -1054,7 +1067,7 @@ namespace DbSchema2Xml.Data
             try
             {
                 Parameter par;
-                DataRow[] pars = GetRows(objs.PackParsSynonym, "PACKAGE_NAME = '{0}' AND OBJECT_NAME = '{1}' AND OVERLOAD {2}", "POSITION ASC", pack.Name, proc.Name, string.IsNullOrEmpty(overload) ? "IS NULL" : string.Format("= '{0}'", overload));
+                DataRow[] pars = GetRows(objs.PackParsSynonym, "PACKAGE_NAME = '{0}' AND OBJECT_NAME = '{1}' AND OVERLOAD {2} AND OBJECT_OWNER = '{3}'", "POSITION ASC", pack.SynonymName, proc.Name, string.IsNullOrEmpty(overload) ? "IS NULL" : string.Format("= '{0}'", overload), pack.ObjectOwner);
                 foreach (DataRow parameter in pars)
                 {
                     if (parameter["ARGUMENT_NAME"] == DBNull.Value)
@@ -1105,7 +1118,7 @@ namespace DbSchema2Xml.Data
                             LoadPackagesSynonymRowTypes(pack, (RowType)u, type);
                             break;
                         default:
-                            DataRow nextRow = GetNextRow(type);
+                            DataRow nextRow = GetNextSynonymRow(type);
 
                             if (!TypeConverter.IsComplexType(TypeConverter.ToString(nextRow["DATA_TYPE"])))
                             {
