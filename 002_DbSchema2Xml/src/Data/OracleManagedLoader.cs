@@ -15,6 +15,7 @@ namespace DbSchema2Xml.Data
 
         public OracleManagedLoader()
         {
+            _con = new OracleConnection();
         }
 
         public OracleManagedLoader(OracleConnection con, string owner, OracleTypeConverter typeConverter)
@@ -26,11 +27,16 @@ namespace DbSchema2Xml.Data
 
         protected override DataTable ExecuteCommand(string text)
         {
-            var c = _con.CreateCommand();
-            c.CommandText = text;
-            var table = new DataTable();
-            table.Load(c.ExecuteReader());
-            return table;
+            using (var c = _con.CreateCommand())
+            {
+                c.CommandText = text;
+                var table = new DataTable();
+                using (var reader = c.ExecuteReader())
+                {
+                    table.Load(reader);
+                }
+                return table;
+            }
         }
     }
 }
