@@ -73,14 +73,17 @@ namespace DbSchema2Xml.Data.PlSql
                     "select LINE, NAME, TEXT from user_source where TYPE = 'PACKAGE' and NAME= '{0}' ORDER BY NAME, LINE",
                     name.Replace("'", "''"));
             DataTable table = new DataTable();
-            table.Load(cmd.ExecuteReader());
+            using (cmd)
+            using (IDataReader reader = cmd.ExecuteReader())
+                table.Load(reader);
 
             //write the result into a file.
             string res = System.IO.Path.GetTempFileName();
 
-            System.IO.FileStream fs = new System.IO.FileStream(res, System.IO.FileMode.Create,
-                                                               System.IO.FileAccess.Write);
-            System.IO.StreamWriter w = new System.IO.StreamWriter(fs);
+            using (System.IO.FileStream fs = new System.IO.FileStream(res, System.IO.FileMode.Create,
+                                                               System.IO.FileAccess.Write))
+            using (System.IO.StreamWriter w = new System.IO.StreamWriter(fs))
+            {
 
             // if free standing methods, fake a package with a fixed name
             if (name == string.Empty)
@@ -100,6 +103,7 @@ namespace DbSchema2Xml.Data.PlSql
 
             w.Close();
             fs.Close();
+            }
 
             SourcePackage srcPkg = new SourcePackage(name, db, res, false);
 
@@ -116,7 +120,9 @@ namespace DbSchema2Xml.Data.PlSql
                 "select LINE, NAME, TEXT from user_source where TYPE = 'TYPE' and NAME= '{0}' ORDER BY NAME, LINE",
                 name.Replace("'", "''"));
             DataTable table = new DataTable();
-            table.Load(cmd.ExecuteReader());
+            using (cmd)
+            using (IDataReader reader = cmd.ExecuteReader())
+                table.Load(reader);
 
             System.Text.StringBuilder resultBuffer = new System.Text.StringBuilder(table.Rows.Count);
 
@@ -143,7 +149,9 @@ namespace DbSchema2Xml.Data.PlSql
                     "select LINE, NAME, TEXT from user_source where (type='FUNCTION' or type='PROCEDURE') and name='{0}' ORDER BY NAME, LINE",
                     name.Replace("'", "''"));
             DataTable table = new DataTable();
-            table.Load(cmd.ExecuteReader());
+            using (cmd)
+            using (IDataReader reader = cmd.ExecuteReader())
+                table.Load(reader);
 
             System.Text.StringBuilder resultBuffer = new System.Text.StringBuilder(table.Rows.Count);
 
