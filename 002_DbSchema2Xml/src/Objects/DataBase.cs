@@ -18,6 +18,7 @@ namespace DbSchema2Xml.Objects
             this.packages = new List<Package>();
             this.procedures = new List<Procedure>();
             this.userTypes = new List<UserType>();
+            this.UserTypesDataSpecified = true;
         }
 
         [XmlIgnore]
