@@ -39,9 +39,11 @@ namespace DbSchema2Xml.Xml
             try
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(T));
-                TextReader reader = new StreamReader(FileName);
-                retVal = (T)serializer.Deserialize(reader);
-                reader.Close();
+                using (TextReader reader = new StreamReader(FileName))
+                {
+                    retVal = (T)serializer.Deserialize(reader);
+                    reader.Close();
+                }
             }
             catch (Exception)
             {
@@ -84,9 +86,11 @@ namespace DbSchema2Xml.Xml
             try
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(T));
-                TextWriter writer = new StreamWriter(FileName);
-                serializer.Serialize(writer, data);
-                writer.Close();
+                using (TextWriter writer = new StreamWriter(FileName))
+                {
+                    serializer.Serialize(writer, data);
+                    writer.Close();
+                }
             }
             catch (Exception)
             {
@@ -127,14 +131,17 @@ namespace DbSchema2Xml.Xml
                 XmlReaderSettings settings = new XmlReaderSettings();
                 settings.ProhibitDtd = false;
                 settings.XmlResolver = null;
-                xslt.Load(XmlReader.Create(xsltFile, settings));
+                using (XmlReader xsltReader = XmlReader.Create(xsltFile, settings))
+                {
+                    xslt.Load(xsltReader);
+                }
                 fs = new FileStream(resultFile, FileMode.Create, FileAccess.ReadWrite);
                 xslt.Transform(xmlFile, xsltArg, fs);
                 return true;
             }
             catch (Exception)
             {
-                Debugger.Break();
+                if (Debugger.IsAttached) Debugger.Break();
                 return false;
             }
             finally
