@@ -28,14 +28,14 @@ namespace Forms9i2Xml
                 string fileNameWOpath = System.IO.Path.GetFileNameWithoutExtension(moduleName);
                 string fileExtension = System.IO.Path.GetExtension(moduleName);
 
-                if (fileExtension.Substring(0, 1) == ".")
+                if (fileExtension.StartsWith("."))
                     fileExtension = fileExtension.Substring(1);
-                string path = System.IO.Path.GetDirectoryName(moduleName) + "\\" + fileNameWOpath + "_" + fileExtension + ".tmp";
 
                 if (String.IsNullOrEmpty(System.IO.Path.GetExtension(moduleName)))
                     moduleName += ".pll";
                 if (String.IsNullOrEmpty(System.IO.Path.GetDirectoryName(moduleName)))
                     moduleName = System.IO.Path.GetFullPath(".") + "\\" + moduleName;
+                string path = System.IO.Path.GetDirectoryName(moduleName) + "\\" + fileNameWOpath + "_" + fileExtension + ".tmp";
 
                 proc.EnableRaisingEvents = false;
                 proc.StartInfo.CreateNoWindow = true;
@@ -79,6 +79,8 @@ namespace Forms9i2Xml
 
             int lineCounter = 1;
             StreamReader srLib = new StreamReader(path, System.Text.Encoding.GetEncoding(codepage));
+            try
+            {
             foreach (plsql.Node n in puArray)
             {
                 plsql.SimpleNode sn = (plsql.SimpleNode)n;
@@ -91,7 +93,11 @@ namespace Forms9i2Xml
                     this.SetXmlProgramUnit(puText, puType == 4 ? sn.begin.next.next.image : sn.begin.next.image, puType);
                 }
             }
-            srLib.Close();
+            }
+            finally
+            {
+                srLib.Close();
+            }
 
             int idCount = 0;
             // Add id atributes
