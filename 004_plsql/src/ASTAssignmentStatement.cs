@@ -92,8 +92,7 @@ namespace plsql
                 return f.getPackageIdentifier();
             }
             
-            ASTIdentifier i = (ASTIdentifier) getAssignTarget().jjtGetOneChild(0, 123);
-            return i;
+            return null;
         }
 
 	}
