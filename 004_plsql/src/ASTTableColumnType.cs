@@ -44,6 +44,9 @@ using com.ms.vjsharp;
         public virtual System.String getColumnName() {
             ASTTableColumn tc = (ASTTableColumn) jjtGetOneChild(82);
             ASTOracleObjectName on = (ASTOracleObjectName) tc.jjtGetChild(1);
+            if (on == null) {
+                return null;
+            }
             ASTIdentifier ti = (ASTIdentifier) on.jjtGetOneChild(0, 123);
             return ti.getString();
         }
