@@ -480,7 +480,7 @@ namespace plsql
         {
             if (parent == null) return null;
             int i;
-            if ((i = ((AbstractNode)parent).jjtGetIndexOfChild(this)) == parent.jjtGetNumChildren() - 1)
+            if ((i = ((AbstractNode)parent).jjtGetIndexOfChild(this)) < 0 || i == parent.jjtGetNumChildren() - 1)
                 // No next sibling.
                 return null;
             return ((AbstractNode)parent).jjtGetChild(i + 1);
