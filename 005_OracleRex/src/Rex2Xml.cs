@@ -29,7 +29,10 @@ namespace OracleRex {
 				if (reportsVersion.CompareTo("6i") != 0 && reportsVersion.CompareTo("9i") != 0 && reportsVersion.CompareTo("10g") != 0) {
 					throw new SyntaxException(1, null);
 				}
-				int suportedVersion = System.Convert.ToInt32(args[2]);
+				int suportedVersion;
+				if (!int.TryParse(args[2], out suportedVersion)) {
+					throw new SyntaxException(1, null);
+				}
 				command = args[3];
 				// A bare file name has no directory part, so the current directory's full path is
 				// used.
@@ -38,6 +41,9 @@ namespace OracleRex {
 					directory = Path.GetFullPath(".");
 				}
 				string fileName = Path.GetFileName(command);
+				if (fileName.Length == 0) {
+					throw new SyntaxException(1, null);
+				}
 				// Only a leading '*' expands a pattern: "c:\in\*.rdf" handles every match in
 				// c:\in, while "a*.rdf" is taken as one literal name.
 				if (fileName[0] != '*') {
