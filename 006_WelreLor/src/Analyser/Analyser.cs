@@ -444,13 +444,11 @@ namespace WelreLor.Analyser
 						}
 					}
 
-					visitNode(node, data);
-					return data;
-
 				}
 				catch (Exception) 
 				{
 				}
+				visitNode(node, data);
 				return data;
 			}
 			#endregion
