@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Text;
 using System.Xml;
 using System.Xml.Serialization;
+using WelreLor.Analyser;
 using WelreLor.Analyser.Stats;
 using WelreLor.Licensing;
 using WelreLor.Util;
@@ -144,6 +145,18 @@ namespace WelreLor.Tests
 		{
 			MethodInfo count = typeof(BaseModuleStats).GetMethod("CountComentedLines", BindingFlags.Instance | BindingFlags.NonPublic);
 			Assert.Equal(expected, count.Invoke(new LibModuleStats(), new object[] { plsql }));
+		}
+
+		[Fact]
+		public void PackageBodyCodeLines_SubtractTheUnitsCommentsOnce()
+		{
+			const string body = "PACKAGE BODY p IS\n PROCEDURE a IS\n BEGIN\n  -- one\n  NULL;\n END;\n" +
+				" PROCEDURE b IS\n BEGIN\n  -- two\n  NULL;\n END;\nEND;";
+			PlSqlAnalyser analyser = new PlSqlAnalyser();
+			analyser.ComentedLines = 2;
+			analyser.analyse(body, true, false);
+			// Two bodies of four lines each, BEGIN to END, hold the unit's two comment lines.
+			Assert.Equal(6, ((Statistics) analyser.getStatistics()["CodeLines"]).counter);
 		}
 	}
 }

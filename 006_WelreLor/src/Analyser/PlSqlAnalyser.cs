@@ -83,7 +83,10 @@ namespace WelreLor.Analyser
             CodeUnitStats stats = anCtx.CurrentCodeUnitStats;
             if (stats != null && stats.PlSqlInfo != null)
                 stats.PlSqlInfo.AddCount("CodeLines", codeLines - comentedLines);
+            int fileComentedLines = comentedLines;
+            comentedLines = 0;
             this.analyse(astProg, anCtx);
+            comentedLines = fileComentedLines;
             anCtx.PopCodeUnitStats();
         }
 
@@ -410,12 +413,11 @@ namespace WelreLor.Analyser
                             }
                         }
                     }
-                    this.visitNode(node, data);
-                    return data;
                 }
                 catch (Exception)
                 {
                 }
+                this.visitNode(node, data);
                 return data;
             }
 
@@ -479,6 +481,7 @@ namespace WelreLor.Analyser
                 CodeUnitStats stats = ctx.CurrentCodeUnitStats;
                 if (stats != null && stats.PlSqlInfo != null)
                     stats.PlSqlInfo.AddCount(key, lines - comentedLines);
+                comentedLines = 0;
             }
 
             /// <summary>
