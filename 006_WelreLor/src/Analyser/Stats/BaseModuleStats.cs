@@ -30,7 +30,8 @@ namespace WelreLor.Analyser.Stats
         #region Protected and internal Methods
         internal void CreateApplicationModuleID(Context ctx, String licenseInfo)
         {
-            SqlCommand cmd = ctx.CreateCommand();
+            using (SqlCommand cmd = ctx.CreateCommand())
+            {
             cmd.CommandText = "APPLICATION_MODULE_INS";
             cmd.CommandType = CommandType.StoredProcedure;
             cmd.Parameters.Add("@Module_ID", SqlDbType.Int);
@@ -50,6 +51,7 @@ namespace WelreLor.Analyser.Stats
             cmd.Parameters["@license_info"].Value = encoding.GetBytes(licenseInfo);
             cmd.ExecuteNonQuery();
             ctx.ModuleId = cmd.Parameters["@Module_ID"].Value.ToString();
+            }
         }
         #endregion
 
