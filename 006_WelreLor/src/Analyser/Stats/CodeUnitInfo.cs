@@ -105,7 +105,7 @@ namespace WelreLor.Analyser.Stats
                 {
                     Hashtable objects = (Hashtable)stat.dataObject;
                     if (objects == null)
-                        return;
+                        continue;
                     IDictionaryEnumerator dict = objects.GetEnumerator();
                     this.BuiltIns = new ObjectInfo[objects.Count];
                     int index = 0;
@@ -122,7 +122,7 @@ namespace WelreLor.Analyser.Stats
                 {
                     Hashtable objects = (Hashtable)stat.dataObject;
                     if (objects == null)
-                        return;
+                        continue;
                     IDictionaryEnumerator dict = objects.GetEnumerator();
                     this.SystemVariables = new ObjectInfo[objects.Count];
                     int index = 0;
@@ -139,7 +139,7 @@ namespace WelreLor.Analyser.Stats
                 {
                     Hashtable objects = (Hashtable)stat.dataObject;
                     if (objects == null)
-                        return;
+                        continue;
                     IDictionaryEnumerator dict = objects.GetEnumerator();
                     Hashtable dict2 = new Hashtable();
 
