@@ -50,6 +50,7 @@ namespace WelreLor.Analyser.Stats {
 			}
 			catch (Exception)
 			{
+				throw;
 			}
 		}
 	}
