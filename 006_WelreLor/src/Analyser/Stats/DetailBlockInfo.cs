@@ -24,7 +24,7 @@ namespace WelreLor.Analyser.Stats
         {
             this.Name = block.Name;
             this.DataBaseBlock = block.DatabaseDataBlock;
-            this.MultipleRecords = (block.NumberofRecordsDisplayed > 0);
+            this.MultipleRecords = (block.NumberofRecordsDisplayed > 1);
             this.Items.BuildItemsInfo(block.ItemObjects);
             ArrayList relations = block.RelationObjects;
             if(relations.Count > 0)
