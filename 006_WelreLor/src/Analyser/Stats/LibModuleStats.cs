@@ -111,6 +111,7 @@ namespace WelreLor.Analyser.Stats
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
