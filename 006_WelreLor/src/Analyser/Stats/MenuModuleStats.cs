@@ -102,6 +102,7 @@ namespace WelreLor.Analyser.Stats
                 }
             }
 
+            if(module.MenuObjects != null)
             foreach(MENU menu in module.MenuObjects)
             {
                 for(int i = 0; i < menu.MenuItemObjects.Count; ++i)
