@@ -340,7 +340,7 @@ namespace WelreLor.CodeGeneration.plsql
 		/// <returns>Target TargetType</returns>
 		public virtual TargetType mapCLRType(string typeName, bool useDefaultType)
 		{
-			if (typeName != null && typeName.ToUpper() == "PUEBLO_REG")
+			if (typeName != null && typeName.ToUpper() == "PUEBLO_REG" && System.Diagnostics.Debugger.IsAttached)
 			{
 				System.Diagnostics.Debugger.Break();
 			}
