@@ -9,7 +9,7 @@ namespace WelreLor.CodeGeneration.plsql
 	/// </summary>
 	public class Types 
 	{
-		static private ITypeConverter impl=null;
+		static private volatile ITypeConverter impl=null;
 		internal static ITypeConverter Impl
 		{
 			get
@@ -28,8 +28,9 @@ namespace WelreLor.CodeGeneration.plsql
 						}
 						else 
 						{
-							impl = new DefaultTypeConverter();
-							impl.InitTypes();
+							ITypeConverter created = new DefaultTypeConverter();
+							created.InitTypes();
+							impl = created;
 						}			
 						return impl;
 					}		
