@@ -52,14 +52,14 @@ namespace WelreLor
 
 			set
 			{
+                if (owner_ != null && owner_ != value)
+                {
+                    owner_.RemoveChild(this);
+
+                }
                 if (value != null)
                 {
                     value.AddChild(this);
-                }
-                else if (Owner != null)
-                {
-                    Owner.RemoveChild(this);
-
                 }
                 owner_ = value;
 			}
@@ -83,6 +83,7 @@ namespace WelreLor
 		{
 			if(initialized_==true)
 				return;
+			initialized_ = true;
 
 			IDictionaryEnumerator en = props_.GetEnumerator();
 
@@ -97,7 +98,7 @@ namespace WelreLor
 					}
 					else
 					{
-						if (property.Value.GetType().Equals(typeof(FormObject)))
+						if (property.Value is FormObject)
 						{
 							((FormObject)property.Value).Init();
 						}
@@ -127,7 +128,7 @@ namespace WelreLor
                         }
                         else
                         {
-                            if (property.Value.GetType().Equals(typeof(FormObject)))
+                            if (property.Value is FormObject)
                             {
                                 ((FormObject)property.Value).Dispose();
                             }
@@ -268,7 +269,7 @@ namespace WelreLor
 		public string GetTextProp(int prop, string defaultValue)
 		{
 			Property p = GetProperty(prop);
-			if (p == null)
+			if (p == null || p.Value == null)
 				return defaultValue;
 			return (string) p.Value;
 		}
