@@ -50,7 +50,7 @@ namespace WelreLor
 		{
 			get {return used;}
 			set {used = value;
-				if(this.Package != null)
+				if(this.Package != null && value)
 				{
 					Package.Used = value;
 				}}
