@@ -121,7 +121,7 @@ namespace WelreLor
 		}
 
 		public int CompareTo(object o) {
-			if (o.GetType().Equals(typeof(Property))) {
+			if (o is Property) {
 				Property p = (Property) o;
 				return this.Num.CompareTo(p.Num);
 			}
