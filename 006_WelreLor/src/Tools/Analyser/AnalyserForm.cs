@@ -1145,6 +1145,9 @@ namespace WelreLor.Tools.Analyser
 								RemoveFile(xmlFile);
 							}
                             RemoveFile(statsFile);
+                            errorLogWriter.Close();
+                            errorLogFs.Close();
+                            System.Console.SetError(orgErrorOut);
                             RemoveFile(activeErrorLog);
                             break;
                         }
@@ -1264,10 +1267,12 @@ namespace WelreLor.Tools.Analyser
 
 						// Any log that is found marks the run as having errors, which keeps the
 						// zip from being deleted at the end even when no module was processed.
-						string errorLogFile = outputDir + Path.DirectorySeparatorChar + Path.GetFileNameWithoutExtension(filename) + "_errors.log";
+						string errorLogFile = outputDir + Path.DirectorySeparatorChar + Path.GetFileNameWithoutExtension(filename) + dbobjectsTableExtension + "_errors.log";
 						if (File.Exists(errorLogFile))
 						{
 							containsErrors = true;
+							if (errorLogFs != null && errorLogFs.CanWrite)
+								errorLogWriter.Close();
 							AddFileToZip(errorLogFile, xmlFile);
 							RemoveFile(errorLogFile);
 						}
@@ -1300,6 +1305,7 @@ namespace WelreLor.Tools.Analyser
 							RemoveFile(xmlFile);
 						}
                         RemoveFile(statsFile);
+                        System.Console.SetError(orgErrorOut);
                         break;
 					}
                     // Restores the stderr writer that was active before this module's log was
