@@ -34,7 +34,7 @@ namespace WelreLor.Util
 	  protected void UseAttributes(IAttributeSet target) {
 		// Adopts the map object returned by the target instead of copying it, so when the target
 		// hands out its live map, as AttributeSet does, both sets see each other's later changes.
-		Hashtable old_attrs = target.GetAttributeMap();
+		Hashtable old_attrs = target != null ? target.GetAttributeMap() : null;
 		if(old_attrs != null) {
 		  attributes_ = old_attrs;
 		}
@@ -49,7 +49,7 @@ namespace WelreLor.Util
 	  public void CopyTo(IAttributeSet target) {
 		Hashtable target_attrs = target.GetAttributeMap();
 		// Entries found only in the target are kept; keys present in both take this set's value.
-		foreach (object key in attributes_.Keys)
+		foreach (object key in new ArrayList(attributes_.Keys))
 		{
 			target_attrs[key] = attributes_[key];
 		}
@@ -126,9 +126,9 @@ namespace WelreLor.Util
       /// <param name="name">The name of the attribute.</param>
       /// <returns>The string value</returns>
 	  public String GetAttributeAsString(String name) {
-		// A stored value that is not a string, such as a bool, makes this cast throw
-		// InvalidCastException.
-		return (string)attributes_[name];
+		// A stored value that is not a string, such as a bool, is returned as its text.
+		object obj = attributes_[name];
+		return obj != null ? obj.ToString() : null;
 	  }
 
       /// <summary>
