@@ -17,6 +17,7 @@ namespace WelreLor.Util
 		[XmlArrayItem("Package")] public PlSqlPackage[] Packages;
 		
 		private ArrayList builtInList_ = null;
+		private bool builtInListUpper_ = false;
 		
 		private Hashtable builtInTable_ = null;
 		private Hashtable packagesTable_ = null;
@@ -37,9 +38,10 @@ namespace WelreLor.Util
 		/// <returns></returns>
 		public ArrayList GetBuiltInsList(bool useUpperCaseRoutines)
 		{
-			if(builtInList_ == null)
+			if(builtInList_ == null || builtInListUpper_ != useUpperCaseRoutines)
 			{
 				builtInList_ = new ArrayList();
+				builtInListUpper_ = useUpperCaseRoutines;
 				for(int i=0;i<Packages.Length;i++)
 				{
 					PlSqlPackage cp = Packages[i];
@@ -206,9 +208,9 @@ namespace WelreLor.Util
 				if(directory != null) builtinsFile = directory + System.IO.Path.DirectorySeparatorChar + builtinsFile;
 
 				string builtinsFile_ = builtinsFile;
-				FileStream fs = new FileStream(builtinsFile_, FileMode.Open, FileAccess.Read, FileShare.Read);
-				TextReader reader = (TextReader) new StreamReader( (Stream)fs, new UTF8Encoding() );
-
+				using(FileStream fs = new FileStream(builtinsFile_, FileMode.Open, FileAccess.Read, FileShare.Read))
+				using(TextReader reader = (TextReader) new StreamReader( (Stream)fs, new UTF8Encoding() ))
+				{
 				XmlSerializer sr = new XmlSerializer(typeof(BuiltInsList));
 				
 				BuiltInsList bil = (BuiltInsList)sr.Deserialize(reader);
@@ -216,6 +218,7 @@ namespace WelreLor.Util
 				fs.Close();
 				theList = bil;
 				return bil;
+				}
 			}
 			catch(Exception ex)
 			{
