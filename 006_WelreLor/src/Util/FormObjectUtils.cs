@@ -55,7 +55,7 @@ namespace WelreLor.Util
 				}
 				if (subClass != null && 
 					subClass.ToUpper() != "NULL" && 
-					subClass.ToUpper() != module.Name.ToUpper() && 
+					(module == null || subClass.ToUpper() != module.Name.ToUpper()) && 
 					library != null && 
 					!library.ToUpper().EndsWith(".OLB"))
 				{
@@ -383,7 +383,7 @@ namespace WelreLor.Util
 			{
 				string winName = obj.GetTextProp(532);
 				WINDOW win = GetWindow(form, winName);
-				if (win != null)
+				if (win != null && !result.Contains(win))
 				{
 					result.Add(win);
 				}
@@ -501,7 +501,7 @@ namespace WelreLor.Util
 			}
 			foreach (PROG_UNIT prog in list)
 			{
-				if ((prog.ProgramUnitType == -1  || prog.ProgramUnitType == progUnitType))
+				if ((progUnitType == -1  || prog.ProgramUnitType == progUnitType))
 				{					
 			
 					if (prog.Name.ToUpper() == progName)
@@ -531,7 +531,7 @@ namespace WelreLor.Util
 			}
 			foreach (LIB_PROG_UNIT prog in list)
 			{
-				if ((prog.ProgramUnitType == -1  || prog.ProgramUnitType == progUnitType))
+				if ((progUnitType == -1  || prog.ProgramUnitType == progUnitType))
 				{					
 			
 					if (prog.Name.ToUpper() == progName)
