@@ -49,8 +49,8 @@ namespace WelreLor.Util
 				ignoredObjects_ = new ArrayList();
 			}
 			IgnoredObject ignored = new IgnoredObject();
-			ignored.Class = obj.GetType().Name;
-			ignored.Name = obj.Name.ToUpper();
+			ignored.Class = "^" + Regex.Escape(obj.GetType().Name) + "$";
+			ignored.Name = "^" + Regex.Escape(obj.Name.ToUpper()) + "$";
 			ignoredObjects_.Add(ignored);
 		}
 		public static void AddIgnoreObjects(IList list)
