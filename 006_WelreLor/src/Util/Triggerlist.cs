@@ -86,15 +86,20 @@ namespace WelreLor.Util
 			try 
 			{
 				String filename = TRIGGERS_FILE;
-				filename = directory + System.IO.Path.DirectorySeparatorChar + filename;
+				if (directory != null)
+				{
+					filename = directory + System.IO.Path.DirectorySeparatorChar + filename;
+				}
 			
-				FileStream stream = new FileStream(filename, FileMode.Open, FileAccess.Read, FileShare.Read);
-				TextReader reader = new StreamReader(stream, new System.Text.UTF8Encoding());
+				using (FileStream stream = new FileStream(filename, FileMode.Open, FileAccess.Read, FileShare.Read))
+				using (TextReader reader = new StreamReader(stream, new System.Text.UTF8Encoding()))
+				{
 				XmlSerializer serializer = new XmlSerializer(typeof(TriggerList));
 				TriggerList triggerList = (TriggerList) serializer.Deserialize(reader);
 				reader.Close();
 				stream.Close();
 				systemTriggers_ = triggerList;
+				}
 
 			}
 			catch (Exception e) 
