@@ -54,10 +54,12 @@ namespace WelreLor
 		}
 
 		private string toolPlsqlTypeId = null;
+		private string toolPlsqlTypeSrc = null;
 		public int ToolPlsqlType
 		{
 		    get {
-			if( toolPlsqlTypeId == null) {
+			if( toolPlsqlTypeId == null || toolPlsqlTypeSrc != PlslfidSt) {
+			    toolPlsqlTypeSrc = PlslfidSt;
 			    PlSqlParser parser = new PlSqlParser( PlslfidSt, true );
 			    ASTProgram program = parser.Parse();
 			    
