@@ -698,8 +698,12 @@ namespace AppDataLayer.Data
 					// The pending row is added first, and the position then sits on it as the last
 					// row, so another new row starts. With 3 rows and a pending row at 3, Next
 					// makes 4 rows and opens a new pending row at 4, so append loops over Next
-					// never end by themselves.
+					// never end by themselves. An iterator before the last row moves to it first.
 					CommitNewRow();
+					if (current < table.ModelTable.Rows.Count - 1)
+					{
+						current = table.ModelTable.Rows.Count - 1;
+					}
 					if (current == table.ModelTable.Rows.Count - 1)
 					{
 						return New();
