@@ -73,7 +73,7 @@ namespace WelreLor.Analyser.Stats
                             this.AnalyseInheritanceStats(nextObj);
                         }
                     }
-                    else if(prop.Value.GetType().Equals(typeof(FormObject)))
+                    else if(prop.Value is FormObject)
                     {
                         this.AnalyseInheritanceStats((FormObject)prop.Value);
                     }
