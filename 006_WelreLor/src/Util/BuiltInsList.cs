@@ -209,7 +209,7 @@ namespace WelreLor.Util
 
 				string builtinsFile_ = builtinsFile;
 				using(FileStream fs = new FileStream(builtinsFile_, FileMode.Open, FileAccess.Read, FileShare.Read))
-				using(TextReader reader = (TextReader) new StreamReader( (Stream)fs, new UTF8Encoding() ))
+				using(TextReader reader = new StreamReader(fs, new UTF8Encoding()))
 				{
 				XmlSerializer sr = new XmlSerializer(typeof(BuiltInsList));
 				
