@@ -700,18 +700,8 @@ namespace AppDataLayer.Data
 					// makes 4 rows and opens a new pending row at 4, so append loops over Next
 					// never end by themselves. An iterator before the last row moves to it first.
 					CommitNewRow();
-					if (current < table.ModelTable.Rows.Count - 1)
-					{
-						current = table.ModelTable.Rows.Count - 1;
-					}
-					if (current == table.ModelTable.Rows.Count - 1)
-					{
-						return New();
-					}
-					else
-					{
-						return true;
-					}//end if
+					current = table.ModelTable.Rows.Count - 1;
+					return New();
 				}
 				return true;
 			}

@@ -1425,12 +1425,8 @@ namespace AppDataLayer.Data
                 // one there. On an empty table the first call opens
                 // a row at position 0, which is valid because the pending row counts.
                 CommitNewRow();
-                if (current < adapter.ModelTable.Rows.Count - 1)
-                    current = adapter.ModelTable.Rows.Count - 1;
-                if (current == adapter.ModelTable.Rows.Count - 1)
-                    return New();
-
-                return true;
+                current = adapter.ModelTable.Rows.Count - 1;
+                return New();
             }
 
             public bool Previous()
