@@ -36,13 +36,14 @@ namespace Oracle.ManagedDataAccess.Client
 			set
 			{
 				commandText = value;
-				cmd.CommandText = Regex.Replace(OuterJoin.Replace(value, m =>
+				string text = OuterJoin.Replace(value, m =>
 				{
 					bool firstOptional = Regex.IsMatch(m.Groups[5].Value, @"\b" + m.Groups[2].Value + @"\.\w+\s*\(\+\)", RegexOptions.IgnoreCase);
 					string kept = firstOptional ? m.Groups[3] + " " + m.Groups[4] : m.Groups[1] + " " + m.Groups[2];
 					string optional = firstOptional ? m.Groups[1] + " " + m.Groups[2] : m.Groups[3] + " " + m.Groups[4];
 					return "FROM " + kept + " LEFT JOIN " + optional + " ON " + m.Groups[5].Value.Replace("(+)", "") + m.Groups[6].Value;
-				}), @"\bUSER\b", "upper(current_schema)");
+				});
+				cmd.CommandText = Regex.Replace(text, @"\bUSER\b", "upper(current_schema)");
 			}
 		}
 
