@@ -833,6 +833,7 @@ namespace Forms9i2Xml
                 catch (Exception e)
                 {
                     System.Diagnostics.Debug.WriteLine("Error (parentmodule):" + e.Message);
+                    break;
                 }
             }
             destNode = ResolveSpecialTrigger(nsManager, srcNode, destNode, xmlDocIn);
