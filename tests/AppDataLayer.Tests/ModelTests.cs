@@ -25,6 +25,9 @@ namespace AppDataLayer.Tests
 			Assert.Equal(new long[] { 1, 2, 3, 4, 5 }, Ids(block.ModelTable));
 			Assert.True(block.MoveToLast());
 			Assert.Equal("EMP5", block[block.Current].Row["NAME"]);
+			IDataIterator rows = block.Iterator;
+			Assert.True(rows.Last());
+			Assert.Equal("EMP5", rows.Current.Row["NAME"]);
 
 			RowAdapter row = block.New();
 			row.Row["ID"] = 6;
@@ -156,6 +159,23 @@ namespace AppDataLayer.Tests
 		}
 
 		[Fact]
+		public void J14_ModelReloadsDetailsFindsItsLastRowAndPassesQueryErrorsOn()
+		{
+			Db.Open();
+			EmpModel master = new EmpModel();
+			master.AddChild(new EmpModel() { Name = "DETAIL" });
+			int populated = 0;
+			master.PopulateDetails += (sender, e) => populated++;
+			master.LoadData("id>1  ", "id       ");
+			master.LoadData("id>1  ", "id       ");
+			Assert.Equal(2, populated);
+			IDataIterator rows = master.Iterator;
+			Assert.True(rows.Last());
+			Assert.Equal(5m, rows.Current.Row["ID"]);
+			Assert.Contains("no_such_column", Assert.ThrowsAny<Exception>(() => master.LoadData("no_such_column = 1", null)).Message);
+		}
+
+		[Fact]
 		public void J14_ModelSavesEditsAndReloadsDecimals()
 		{
 			Db.Open();
@@ -163,8 +183,11 @@ namespace AppDataLayer.Tests
 			model.LoadData("id < 3", null);
 			model.ModelTable.Rows[0]["NAME"] = "CHANGED";
 			model.ModelTable.Rows[1]["SAL"] = 1815.5m;
+			model.Copy(1);
+			model.ModelTable.Rows[2]["ID"] = 6m;
 			model.SaveData();
 			Assert.Equal(1, Db.Count("id = 1 and name = 'CHANGED'"));
+			Assert.Equal(2, Db.Count("id in (2, 6) and sal = 1815.5"));
 
 			EmpModel reloaded = new EmpModel();
 			reloaded.LoadData("id < 3", null);

@@ -62,11 +62,11 @@ namespace AppDataLayer.Data
 			get { return whereClause; }
 			set
 			{
-				// A leading WHERE is stripped, in any case, only when the value is longer than
-				// five characters: " where a = 1" trims to "where a = 1" and is stored as " a =
+				// A leading WHERE is stripped, in any case, only when the trimmed value is longer
+				// than five characters: " where a = 1" trims to "where a = 1" and is stored as " a =
 				// 1", keeping the space. Null and short values are stored as given, untrimmed.
 				string sql = value;
-				if (sql != null && sql.Length > 5)
+				if (sql != null && sql.Trim().Length > 5)
 				{
 					sql = sql.Trim();
 					string str = sql.Substring(0, 5)	;
@@ -86,9 +86,9 @@ namespace AppDataLayer.Data
 			set
 			{
 				// Same rule with eight characters: "order by name" is stored as " name", and
-				// values of eight characters or fewer are kept as given.
+				// values of eight characters or fewer once trimmed are kept as given.
 				string sql = value;
-				if (sql != null && sql.Length > 8)
+				if (sql != null && sql.Trim().Length > 8)
 				{
 					sql = sql.Trim();
 					string str = sql.Substring(0, 8)	;
@@ -394,11 +394,11 @@ namespace AppDataLayer.Data
 
 		private void Copy(DataRow row)
 		{
-			// EndEdit first, so a pending edit on the source is included. ImportRow then adds a
-			// copy with the same values and row state and leaves the source where it was. Moving
-			// Current to the copy may raise PopulateDetails.
+			// EndEdit first, so a pending edit on the source is included. The copy is added with
+			// the same values as a new row, so SaveData inserts it, and the source stays where it
+			// was. Moving Current to the copy may raise PopulateDetails.
 			row.EndEdit();
-			ModelTable.ImportRow(row);
+			ModelTable.Rows.Add(row.ItemArray);
 			Current = ModelTable.Rows.Count - 1;
 		}
 
@@ -451,6 +451,7 @@ namespace AppDataLayer.Data
 		public virtual void Clear()
 		{
 			ModelTable.Clear();
+			current = -1;
 		}
 
 		protected virtual void ConfigureDb()
@@ -530,14 +531,16 @@ namespace AppDataLayer.Data
 			
 			try
 			{
-				// Any exception from Merge is swallowed, leaving whatever rows were merged before
-				// the failure, possibly none.
+				// Errors during the merge are passed on to the caller.
 				dataSet.Merge(ds, false);
 			}
-			catch {}
+			catch
+			{
+				throw;
+			}
 
-			// If Current is already 0 the setter returns early, and PopulateDetails does not fire
-			// for the new first row.
+			// Clear has reset Current, so selecting the first row raises PopulateDetails when
+			// children exist.
 			if (Count > 0) Current = 0;
 
 			// AfterQuery runs for each loaded row before AcceptChanges, so edits its handlers make
@@ -674,7 +677,8 @@ namespace AppDataLayer.Data
 				{
 					return false;
 				}
-				return Position == table.ModelTable.Rows.Count - 1;
+				Position = table.ModelTable.Rows.Count - 1;
+				return true;
 			}
 
 			public bool Next()

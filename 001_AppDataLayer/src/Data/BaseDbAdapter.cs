@@ -150,8 +150,7 @@ namespace AppDataLayer.Data
             catch (Exception ex)
             {
                 System.Diagnostics.Debug.WriteLine(ex.StackTrace);
-
-                return null;
+                throw;
             }
         }
 

@@ -1389,8 +1389,7 @@ namespace AppDataLayer.Data
 
 
             /// <summary>
-            /// Commits any pending row and reports whether the position is on the last row; it does
-            /// not move.
+            /// Commits any pending row and moves to the last row; false when the table is empty.
             /// </summary>
             public bool Last()
             {
@@ -1399,7 +1398,8 @@ namespace AppDataLayer.Data
                 if (adapter.ModelTable.Rows.Count == 0)
                     return false;
 
-                return Position == adapter.ModelTable.Rows.Count - 1;
+                Position = adapter.ModelTable.Rows.Count - 1;
+                return true;
             }
 
             /// <summary>
