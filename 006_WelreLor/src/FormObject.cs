@@ -171,7 +171,9 @@ namespace WelreLor
 			newObject.ContainerName = containerName_;
 			newObject.Index = index_;
 			newObject.Name = name_;
-			newObject.Owner = owner_;
+			// The copy points at the owner but is not registered in its child lookup, where the
+			// original keeps its id.
+			newObject.owner_ = owner_;
 
 			newObject.Package = package_;
 			newObject.initialized_=initialized_;
@@ -1067,7 +1069,7 @@ namespace WelreLor
 
         private void RemoveChild(FormObject child)
         {
-            if (child.Id != null)
+            if (child.Id != null && GetChild(child.Id) == child)
 				children.Remove(child.Id);
         }
 

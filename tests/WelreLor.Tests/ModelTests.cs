@@ -34,6 +34,10 @@ namespace WelreLor.Tests
 			Assert.Same(form, block.Owner);
 			Assert.Same(block, item.Owner);
 			Assert.Same(item, form.GetDescendant("6/7"));
+			FormObject copy = block.Clone();
+			Assert.Same(form, copy.Owner);
+			copy.Owner = null;
+			Assert.Same(item, form.GetDescendant("6/7"));
 			Assert.Equal("EMP", block.GetTextProp((int) PropType.D2FP_QRY_DAT_SRC_NAM));
 			Assert.False(block.GetProperty((int) PropType.D2FP_QRY_DAT_SRC_NAM).isDefault);
 			// DeleteRecordBehavior 2 (non-isolated) is the default of a relation.

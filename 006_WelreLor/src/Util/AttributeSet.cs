@@ -187,13 +187,13 @@ namespace WelreLor.Util
 
 	  // ----------- IDisposable ---------------
 	  /// <summary>
-	  /// Clears and releases the attribute map.
+	  /// Releases the attribute map without clearing it, as UseAttributes may share it with
+	  /// another set.
 	  /// </summary>
 	  public virtual void Dispose() {
 		if (attributes_ != null) {
 		  // After this the map is null, so most later calls on the set throw
 		  // NullReferenceException.
-		  attributes_.Clear();
 		  attributes_ = null;
 		}
 	  }
